@@ -14,7 +14,6 @@ namespace ASP {
     using System.Data.SqlClient;
     using System.Web.Configuration;
     using AjaxControlToolkit;
-    using FarPoint.Web.Spread;
     
     
     public partial class officemod_letterdocumentinward_aspx : LetterDocumentInward, System.Web.IHttpHandler {

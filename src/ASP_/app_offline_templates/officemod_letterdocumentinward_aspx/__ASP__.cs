@@ -8,7 +8,7 @@ namespace ASP {
     
     
     [System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]
-    public class officemod_letterdocumentinward_aspx : global::LetterDocumentInward, System.Web.IHttpHandler {
+    public partial class officemod_letterdocumentinward_aspx : global::LetterDocumentInward, System.Web.IHttpHandler {
         private void __RenderContent2(System.Web.UI.HtmlTextWriter __w, System.Web.UI.Control parameterContainer) {
             this.WriteUTF8ResourceString(__w, 39224, 1089, true);
             __w.Write(txt_docpriv.ClientID);
