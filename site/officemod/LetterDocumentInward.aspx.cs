@@ -8,86 +8,6 @@ public partial class LetterDocumentInward : System.Web.UI.Page
     {
     }
 
-    protected void btnExcel_Click(object sender, EventArgs e)
-    {
-    }
-
-    protected void btn_add3_Click(object sender, EventArgs e)
-    {
-    }
-
-    protected void btn_com_more_Click(object sender, EventArgs e)
-    {
-    }
-
-    protected void btn_more_Click(object sender, EventArgs e)
-    {
-    }
-
-    protected void btn_par_more_Click(object sender, EventArgs e)
-    {
-    }
-
-    protected void btnaddrows1_Click(object sender, EventArgs e)
-    {
-    }
-
-    protected void btnaddrows1_studClick(object sender, EventArgs e)
-    {
-    }
-
-    protected void btnaddrows2_Click(object sender, EventArgs e)
-    {
-    }
-
-    protected void btnaddrows_Click(object sender, EventArgs e)
-    {
-    }
-
-    protected void btncompany_clear_Click(object sender, EventArgs e)
-    {
-    }
-
-    protected void btncompany_save_Click(object sender, EventArgs e)
-    {
-    }
-
-    protected void btnerrclose1_Click(object sender, EventArgs e)
-    {
-    }
-
-    protected void btnerrclose_Click(object sender, EventArgs e)
-    {
-    }
-
-    protected void btnother_clear_Click(object sender, EventArgs e)
-    {
-    }
-
-    protected void btnother_save_Click(object sender, EventArgs e)
-    {
-    }
-
-    protected void btnparent_save_Click(object sender, EventArgs e)
-    {
-    }
-
-    protected void btnparentclear_Click(object sender, EventArgs e)
-    {
-    }
-
-    protected void btnprintmaster_Click(object sender, EventArgs e)
-    {
-    }
-
-    protected void btnstaff_clear_Click(object sender, EventArgs e)
-    {
-    }
-
-    protected void btnstaff_save_Click(object sender, EventArgs e)
-    {
-    }
-
     protected void cb_dept_CheckedChanged(object sender, EventArgs e)
     {
     }
@@ -109,6 +29,14 @@ public partial class LetterDocumentInward : System.Web.UI.Page
     }
 
     protected void txt_roll_Ontextchanged(object sender, EventArgs e)
+    {
+    }
+
+    protected void btn_lookup_close_Click(object sender, EventArgs e)
+    {
+    }
+
+    protected void grid_lookup_RowCommand(object sender, System.Web.UI.WebControls.GridViewCommandEventArgs e)
     {
     }
 
@@ -212,5 +140,11 @@ public partial class LetterDocumentInward : System.Web.UI.Page
     public static string[] getstate(string prefixText, int count)
     {
         return new string[0];
+    }
+
+    [WebMethod]
+    public static object[] GetStudentDetails(string rollno)
+    {
+        return new object[0];
     }
 }
