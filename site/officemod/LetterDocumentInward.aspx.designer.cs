@@ -100,7 +100,33 @@ public partial class LetterDocumentInward {
 
     protected global::AjaxControlToolkit.AutoCompleteExtender automagz2;
 
+    protected global::AjaxControlToolkit.AutoCompleteExtender automagz3;
+
+    protected global::AjaxControlToolkit.AutoCompleteExtender automagz4;
+
+    protected global::AjaxControlToolkit.AutoCompleteExtender automagzindi1;
+
+    protected global::AjaxControlToolkit.AutoCompleteExtender automagzindi2;
+
+    protected global::AjaxControlToolkit.AutoCompleteExtender automagzindi3;
+
+    protected global::AjaxControlToolkit.AutoCompleteExtender automagzindi4;
+
     protected global::AjaxControlToolkit.AutoCompleteExtender autoother1;
+
+    protected global::AjaxControlToolkit.AutoCompleteExtender autoother2;
+
+    protected global::AjaxControlToolkit.AutoCompleteExtender autoother3;
+
+    protected global::AjaxControlToolkit.AutoCompleteExtender autoother4;
+
+    protected global::AjaxControlToolkit.AutoCompleteExtender autootherindi2;
+
+    protected global::AjaxControlToolkit.AutoCompleteExtender autootherindi3;
+
+    protected global::AjaxControlToolkit.AutoCompleteExtender autootherindi4;
+
+    protected global::AjaxControlToolkit.AutoCompleteExtender autootherindiv1;
 
     protected global::AjaxControlToolkit.AutoCompleteExtender autoparent1;
 
@@ -172,15 +198,39 @@ public partial class LetterDocumentInward {
 
     protected global::System.Web.UI.WebControls.Button btn_indi_into_rmv;
 
+    protected global::System.Web.UI.WebControls.Button btn_mag_deptcc_rmv;
+
     protected global::System.Web.UI.WebControls.Button btn_mag_depto_rmv;
 
+    protected global::System.Web.UI.WebControls.Button btn_mag_indcc_rmv;
+
+    protected global::System.Web.UI.WebControls.Button btn_mag_indto_rmv;
+
+    protected global::System.Web.UI.WebControls.Button btn_magz_add2;
+
+    protected global::System.Web.UI.WebControls.Button btn_magz_add3;
+
     protected global::System.Web.UI.WebControls.Button btn_magzadd;
+
+    protected global::System.Web.UI.WebControls.Button btn_magzadd1;
 
     protected global::System.Web.UI.WebControls.Button btn_more;
 
     protected global::System.Web.UI.WebControls.Button btn_othr_add;
 
+    protected global::System.Web.UI.WebControls.Button btn_othr_add1;
+
+    protected global::System.Web.UI.WebControls.Button btn_othr_add2;
+
+    protected global::System.Web.UI.WebControls.Button btn_othr_add3;
+
+    protected global::System.Web.UI.WebControls.Button btn_othr_deptcc_rmv;
+
     protected global::System.Web.UI.WebControls.Button btn_othr_depto_rmv;
+
+    protected global::System.Web.UI.WebControls.Button btn_othr_indcc_rmv;
+
+    protected global::System.Web.UI.WebControls.Button btn_othr_indto_rmv;
 
     protected global::System.Web.UI.WebControls.Button btn_par_add2;
 
@@ -224,6 +274,14 @@ public partial class LetterDocumentInward {
 
     protected global::System.Web.UI.WebControls.Button btnExcel;
 
+    protected global::System.Web.UI.WebControls.Button btnindi_clear;
+
+    protected global::System.Web.UI.WebControls.Button btnindi_save;
+
+    protected global::System.Web.UI.WebControls.Button btnmag_clear;
+
+    protected global::System.Web.UI.WebControls.Button btnmag_save;
+
     protected global::System.Web.UI.WebControls.Button btnother_clear;
 
     protected global::System.Web.UI.WebControls.Button btnother_save;
@@ -254,6 +312,12 @@ public partial class LetterDocumentInward {
 
     protected global::AjaxControlToolkit.CalendarExtender CalendarExtender14;
 
+    protected global::AjaxControlToolkit.CalendarExtender CalendarExtender15;
+
+    protected global::AjaxControlToolkit.CalendarExtender CalendarExtender16;
+
+    protected global::AjaxControlToolkit.CalendarExtender CalendarExtender17;
+
     protected global::AjaxControlToolkit.CalendarExtender CalendarExtender18;
 
     protected global::AjaxControlToolkit.CalendarExtender CalendarExtender19;
@@ -262,9 +326,13 @@ public partial class LetterDocumentInward {
 
     protected global::AjaxControlToolkit.CalendarExtender CalendarExtender21;
 
+    protected global::AjaxControlToolkit.CalendarExtender CalendarExtender3;
+
     protected global::AjaxControlToolkit.CalendarExtender CalendarExtender4;
 
     protected global::AjaxControlToolkit.CalendarExtender CalendarExtender5;
+
+    protected global::AjaxControlToolkit.CalendarExtender CalendarExtender6;
 
     protected global::AjaxControlToolkit.CalendarExtender CalendarExtender8;
 
@@ -300,6 +368,8 @@ public partial class LetterDocumentInward {
 
     protected global::System.Web.UI.WebControls.CheckBox cb_paymentindi;
 
+    protected global::System.Web.UI.WebControls.CheckBox cb_paymentmag;
+
     protected global::System.Web.UI.WebControls.CheckBox cb_paymentothr;
 
     protected global::System.Web.UI.WebControls.CheckBox cb_paymentpar;
@@ -322,6 +392,12 @@ public partial class LetterDocumentInward {
 
     protected global::System.Web.UI.WebControls.DropDownList ddl_com_doc;
 
+    protected global::System.Web.UI.WebControls.DropDownList ddl_comam;
+
+    protected global::System.Web.UI.WebControls.DropDownList ddl_comhr;
+
+    protected global::System.Web.UI.WebControls.DropDownList ddl_commi;
+
     protected global::System.Web.UI.WebControls.DropDownList ddl_delivery;
 
     protected global::System.Web.UI.WebControls.DropDownList ddl_docpriv;
@@ -334,11 +410,17 @@ public partial class LetterDocumentInward {
 
     protected global::System.Web.UI.WebControls.DropDownList ddl_indhr;
 
+    protected global::System.Web.UI.WebControls.DropDownList ddl_mag_bank;
+
     protected global::System.Web.UI.WebControls.DropDownList ddl_magam;
 
     protected global::System.Web.UI.WebControls.DropDownList ddl_maghr;
 
     protected global::System.Web.UI.WebControls.DropDownList ddl_magmin;
+
+    protected global::System.Web.UI.WebControls.DropDownList ddl_magz_delivry;
+
+    protected global::System.Web.UI.WebControls.DropDownList ddl_magz_doc;
 
     protected global::System.Web.UI.WebControls.DropDownList ddl_minits;
 
@@ -347,6 +429,12 @@ public partial class LetterDocumentInward {
     protected global::System.Web.UI.WebControls.DropDownList ddl_othr_delivry;
 
     protected global::System.Web.UI.WebControls.DropDownList ddl_othr_doc;
+
+    protected global::System.Web.UI.WebControls.DropDownList ddl_othram;
+
+    protected global::System.Web.UI.WebControls.DropDownList ddl_othrhr;
+
+    protected global::System.Web.UI.WebControls.DropDownList ddl_othrmin;
 
     protected global::System.Web.UI.WebControls.DropDownList ddl_par_bank;
 
@@ -376,7 +464,11 @@ public partial class LetterDocumentInward {
 
     protected global::System.Web.UI.HtmlControls.HtmlGenericControl div3;
 
+    protected global::System.Web.UI.HtmlControls.HtmlGenericControl div4;
+
     protected global::System.Web.UI.HtmlControls.HtmlGenericControl div5;
+
+    protected global::System.Web.UI.HtmlControls.HtmlGenericControl div6;
 
     protected global::System.Web.UI.HtmlControls.HtmlGenericControl div7;
 
@@ -398,6 +490,10 @@ public partial class LetterDocumentInward {
 
     protected global::System.Web.UI.HtmlControls.HtmlGenericControl div_company;
 
+    protected global::System.Web.UI.HtmlControls.HtmlGenericControl div_indi_cheque;
+
+    protected global::System.Web.UI.HtmlControls.HtmlGenericControl div_indi_dd;
+
     protected global::System.Web.UI.HtmlControls.HtmlGenericControl div_indi_payment;
 
     protected global::System.Web.UI.HtmlControls.HtmlGenericControl div_indiv_dept;
@@ -405,6 +501,20 @@ public partial class LetterDocumentInward {
     protected global::System.Web.UI.HtmlControls.HtmlGenericControl div_indiv_indi;
 
     protected global::System.Web.UI.HtmlControls.HtmlGenericControl div_individu;
+
+    protected global::System.Web.UI.HtmlControls.HtmlGenericControl div_mag_cheque;
+
+    protected global::System.Web.UI.HtmlControls.HtmlGenericControl div_mag_dd;
+
+    protected global::System.Web.UI.HtmlControls.HtmlGenericControl div_mag_payment;
+
+    protected global::System.Web.UI.HtmlControls.HtmlGenericControl div_magazine;
+
+    protected global::System.Web.UI.HtmlControls.HtmlGenericControl div_magz_dept;
+
+    protected global::System.Web.UI.HtmlControls.HtmlGenericControl div_magz_indi;
+
+    protected global::System.Web.UI.HtmlControls.HtmlGenericControl div_other_dept;
 
     protected global::System.Web.UI.HtmlControls.HtmlGenericControl div_other_indi;
 
@@ -452,6 +562,8 @@ public partial class LetterDocumentInward {
 
     protected global::System.Web.UI.WebControls.FileUpload FileUpload_ind;
 
+    protected global::System.Web.UI.WebControls.FileUpload FileUpload_magz;
+
     protected global::System.Web.UI.WebControls.FileUpload FileUpload_parnt;
 
     protected global::AjaxControlToolkit.FilteredTextBoxExtender FilteredTextBoxExtender1;
@@ -484,6 +596,8 @@ public partial class LetterDocumentInward {
 
     protected global::AjaxControlToolkit.FilteredTextBoxExtender FilteredTextBoxExtender111;
 
+    protected global::AjaxControlToolkit.FilteredTextBoxExtender FilteredTextBoxExtender112;
+
     protected global::AjaxControlToolkit.FilteredTextBoxExtender FilteredTextBoxExtender113;
 
     protected global::AjaxControlToolkit.FilteredTextBoxExtender FilteredTextBoxExtender114;
@@ -495,6 +609,8 @@ public partial class LetterDocumentInward {
     protected global::AjaxControlToolkit.FilteredTextBoxExtender FilteredTextBoxExtender117;
 
     protected global::AjaxControlToolkit.FilteredTextBoxExtender FilteredTextBoxExtender118;
+
+    protected global::AjaxControlToolkit.FilteredTextBoxExtender FilteredTextBoxExtender119;
 
     protected global::AjaxControlToolkit.FilteredTextBoxExtender FilteredTextBoxExtender12;
 
@@ -546,7 +662,25 @@ public partial class LetterDocumentInward {
 
     protected global::AjaxControlToolkit.FilteredTextBoxExtender FilteredTextBoxExtender146;
 
+    protected global::AjaxControlToolkit.FilteredTextBoxExtender FilteredTextBoxExtender147;
+
+    protected global::AjaxControlToolkit.FilteredTextBoxExtender FilteredTextBoxExtender148;
+
+    protected global::AjaxControlToolkit.FilteredTextBoxExtender FilteredTextBoxExtender149;
+
     protected global::AjaxControlToolkit.FilteredTextBoxExtender FilteredTextBoxExtender15;
+
+    protected global::AjaxControlToolkit.FilteredTextBoxExtender FilteredTextBoxExtender150;
+
+    protected global::AjaxControlToolkit.FilteredTextBoxExtender FilteredTextBoxExtender151;
+
+    protected global::AjaxControlToolkit.FilteredTextBoxExtender FilteredTextBoxExtender152;
+
+    protected global::AjaxControlToolkit.FilteredTextBoxExtender FilteredTextBoxExtender153;
+
+    protected global::AjaxControlToolkit.FilteredTextBoxExtender FilteredTextBoxExtender154;
+
+    protected global::AjaxControlToolkit.FilteredTextBoxExtender FilteredTextBoxExtender155;
 
     protected global::AjaxControlToolkit.FilteredTextBoxExtender FilteredTextBoxExtender156;
 
@@ -598,7 +732,17 @@ public partial class LetterDocumentInward {
 
     protected global::AjaxControlToolkit.FilteredTextBoxExtender FilteredTextBoxExtender23;
 
+    protected global::AjaxControlToolkit.FilteredTextBoxExtender FilteredTextBoxExtender24;
+
+    protected global::AjaxControlToolkit.FilteredTextBoxExtender FilteredTextBoxExtender25;
+
     protected global::AjaxControlToolkit.FilteredTextBoxExtender FilteredTextBoxExtender26;
+
+    protected global::AjaxControlToolkit.FilteredTextBoxExtender FilteredTextBoxExtender27;
+
+    protected global::AjaxControlToolkit.FilteredTextBoxExtender FilteredTextBoxExtender28;
+
+    protected global::AjaxControlToolkit.FilteredTextBoxExtender FilteredTextBoxExtender29;
 
     protected global::AjaxControlToolkit.FilteredTextBoxExtender FilteredTextBoxExtender3;
 
@@ -607,6 +751,22 @@ public partial class LetterDocumentInward {
     protected global::AjaxControlToolkit.FilteredTextBoxExtender FilteredTextBoxExtender31;
 
     protected global::AjaxControlToolkit.FilteredTextBoxExtender FilteredTextBoxExtender32;
+
+    protected global::AjaxControlToolkit.FilteredTextBoxExtender FilteredTextBoxExtender33;
+
+    protected global::AjaxControlToolkit.FilteredTextBoxExtender FilteredTextBoxExtender34;
+
+    protected global::AjaxControlToolkit.FilteredTextBoxExtender FilteredTextBoxExtender35;
+
+    protected global::AjaxControlToolkit.FilteredTextBoxExtender FilteredTextBoxExtender36;
+
+    protected global::AjaxControlToolkit.FilteredTextBoxExtender FilteredTextBoxExtender37;
+
+    protected global::AjaxControlToolkit.FilteredTextBoxExtender FilteredTextBoxExtender38;
+
+    protected global::AjaxControlToolkit.FilteredTextBoxExtender FilteredTextBoxExtender39;
+
+    protected global::AjaxControlToolkit.FilteredTextBoxExtender FilteredTextBoxExtender40;
 
     protected global::AjaxControlToolkit.FilteredTextBoxExtender FilteredTextBoxExtender41;
 
@@ -658,6 +818,8 @@ public partial class LetterDocumentInward {
 
     protected global::AjaxControlToolkit.FilteredTextBoxExtender FilteredTextBoxExtender68;
 
+    protected global::AjaxControlToolkit.FilteredTextBoxExtender FilteredTextBoxExtender69;
+
     protected global::AjaxControlToolkit.FilteredTextBoxExtender FilteredTextBoxExtender70;
 
     protected global::AjaxControlToolkit.FilteredTextBoxExtender FilteredTextBoxExtender71;
@@ -665,6 +827,8 @@ public partial class LetterDocumentInward {
     protected global::AjaxControlToolkit.FilteredTextBoxExtender FilteredTextBoxExtender72;
 
     protected global::AjaxControlToolkit.FilteredTextBoxExtender FilteredTextBoxExtender73;
+
+    protected global::AjaxControlToolkit.FilteredTextBoxExtender FilteredTextBoxExtender74;
 
     protected global::AjaxControlToolkit.FilteredTextBoxExtender FilteredTextBoxExtender75;
 
@@ -764,6 +928,8 @@ public partial class LetterDocumentInward {
 
     protected global::System.Web.UI.WebControls.Label lbl_chargesindi;
 
+    protected global::System.Web.UI.WebControls.Label lbl_chargesmag;
+
     protected global::System.Web.UI.WebControls.Label lbl_chargesothr;
 
     protected global::System.Web.UI.WebControls.Label lbl_chargespar;
@@ -786,9 +952,13 @@ public partial class LetterDocumentInward {
 
     protected global::System.Web.UI.WebControls.Label lbl_chng_from_par;
 
+    protected global::System.Web.UI.WebControls.Label lbl_chng_to_com;
+
     protected global::System.Web.UI.WebControls.Label lbl_chng_to_indi;
 
     protected global::System.Web.UI.WebControls.Label lbl_chng_to_mag;
+
+    protected global::System.Web.UI.WebControls.Label lbl_chng_to_othr;
 
     protected global::System.Web.UI.WebControls.Label lbl_city;
 
@@ -806,9 +976,13 @@ public partial class LetterDocumentInward {
 
     protected global::System.Web.UI.WebControls.Label lbl_com_county;
 
+    protected global::System.Web.UI.WebControls.Label lbl_com_date;
+
     protected global::System.Web.UI.WebControls.Label lbl_com_delivry;
 
     protected global::System.Web.UI.WebControls.Label lbl_com_doc;
+
+    protected global::System.Web.UI.WebControls.Label lbl_com_from;
 
     protected global::System.Web.UI.WebControls.Label lbl_com_ind;
 
@@ -825,6 +999,8 @@ public partial class LetterDocumentInward {
     protected global::System.Web.UI.WebControls.Label lbl_com_str;
 
     protected global::System.Web.UI.WebControls.Label lbl_com_sub;
+
+    protected global::System.Web.UI.WebControls.Label lbl_com_time;
 
     protected global::System.Web.UI.WebControls.Label lbl_com_to;
 
@@ -936,27 +1112,69 @@ public partial class LetterDocumentInward {
 
     protected global::System.Web.UI.WebControls.Label lbl_indi_chqno;
 
+    protected global::System.Web.UI.WebControls.Label lbl_indi_dd_amt;
+
+    protected global::System.Web.UI.WebControls.Label lbl_indi_dddate;
+
+    protected global::System.Web.UI.WebControls.Label lbl_indi_ddname;
+
+    protected global::System.Web.UI.WebControls.Label lbl_indiddno;
+
+    protected global::System.Web.UI.WebControls.Label lbl_mag_bank;
+
+    protected global::System.Web.UI.WebControls.Label lbl_mag_bankbranch;
+
+    protected global::System.Web.UI.WebControls.Label lbl_mag_chqamt;
+
+    protected global::System.Web.UI.WebControls.Label lbl_mag_chqdate;
+
+    protected global::System.Web.UI.WebControls.Label lbl_mag_dddate;
+
     protected global::System.Web.UI.WebControls.Label lbl_mag_pin;
+
+    protected global::System.Web.UI.WebControls.Label lbl_magchno;
+
+    protected global::System.Web.UI.WebControls.Label lbl_magchqname;
+
+    protected global::System.Web.UI.WebControls.Label lbl_magddamt;
+
+    protected global::System.Web.UI.WebControls.Label lbl_magddname;
+
+    protected global::System.Web.UI.WebControls.Label lbl_magddno;
 
     protected global::System.Web.UI.WebControls.Label lbl_magz_add;
 
+    protected global::System.Web.UI.WebControls.Label lbl_magz_atch;
+
     protected global::System.Web.UI.WebControls.Label lbl_magz_cc;
+
+    protected global::System.Web.UI.WebControls.Label lbl_magz_cc2;
 
     protected global::System.Web.UI.WebControls.Label lbl_magz_city;
 
     protected global::System.Web.UI.WebControls.Label lbl_magz_county;
 
+    protected global::System.Web.UI.WebControls.Label lbl_magz_delivry;
+
     protected global::System.Web.UI.WebControls.Label lbl_magz_depto;
 
+    protected global::System.Web.UI.WebControls.Label lbl_magz_doc;
+
     protected global::System.Web.UI.WebControls.Label lbl_magz_from;
+
+    protected global::System.Web.UI.WebControls.Label lbl_magz_indi;
 
     protected global::System.Web.UI.WebControls.Label lbl_magz_mail;
 
     protected global::System.Web.UI.WebControls.Label lbl_magz_ph;
 
+    protected global::System.Web.UI.WebControls.Label lbl_magz_refno;
+
     protected global::System.Web.UI.WebControls.Label lbl_magz_state;
 
     protected global::System.Web.UI.WebControls.Label lbl_magz_str;
+
+    protected global::System.Web.UI.WebControls.Label lbl_magz_sub;
 
     protected global::System.Web.UI.WebControls.Label lbl_magz_to;
 
@@ -984,6 +1202,10 @@ public partial class LetterDocumentInward {
 
     protected global::System.Web.UI.WebControls.Label lbl_othr_banknranch;
 
+    protected global::System.Web.UI.WebControls.Label lbl_othr_cc;
+
+    protected global::System.Web.UI.WebControls.Label lbl_othr_cc2;
+
     protected global::System.Web.UI.WebControls.Label lbl_othr_chqamt;
 
     protected global::System.Web.UI.WebControls.Label lbl_othr_chqdate;
@@ -1010,6 +1232,10 @@ public partial class LetterDocumentInward {
 
     protected global::System.Web.UI.WebControls.Label lbl_othr_doc;
 
+    protected global::System.Web.UI.WebControls.Label lbl_othr_from;
+
+    protected global::System.Web.UI.WebControls.Label lbl_othr_indi;
+
     protected global::System.Web.UI.WebControls.Label lbl_othr_mail;
 
     protected global::System.Web.UI.WebControls.Label lbl_othr_name;
@@ -1027,6 +1253,10 @@ public partial class LetterDocumentInward {
     protected global::System.Web.UI.WebControls.Label lbl_othr_sub;
 
     protected global::System.Web.UI.WebControls.Label lbl_othr_to;
+
+    protected global::System.Web.UI.WebControls.Label lbl_othrdate;
+
+    protected global::System.Web.UI.WebControls.Label lbl_othrtime;
 
     protected global::System.Web.UI.WebControls.Label lbl_par_atch;
 
@@ -1084,6 +1314,8 @@ public partial class LetterDocumentInward {
 
     protected global::System.Web.UI.WebControls.Label lbl_paymentindi;
 
+    protected global::System.Web.UI.WebControls.Label lbl_paymentmag;
+
     protected global::System.Web.UI.WebControls.Label lbl_paymentothr;
 
     protected global::System.Web.UI.WebControls.Label lbl_paymentpar;
@@ -1091,6 +1323,8 @@ public partial class LetterDocumentInward {
     protected global::System.Web.UI.WebControls.Label lbl_paymentstaff;
 
     protected global::System.Web.UI.WebControls.Label lbl_paymentstud;
+
+    protected global::System.Web.UI.WebControls.Label lbl_pername;
 
     protected global::System.Web.UI.WebControls.Label lbl_phone;
 
@@ -1216,6 +1450,10 @@ public partial class LetterDocumentInward {
 
     protected global::ASP.usercontrols_printmaster_ascx Printcontrolhed;
 
+    protected global::System.Web.UI.WebControls.RadioButton rb_comp_in;
+
+    protected global::System.Web.UI.WebControls.RadioButton rb_comp_out;
+
     protected global::System.Web.UI.WebControls.RadioButton rb_in;
 
     protected global::System.Web.UI.WebControls.RadioButton rb_indiv_in;
@@ -1226,11 +1464,19 @@ public partial class LetterDocumentInward {
 
     protected global::System.Web.UI.WebControls.RadioButton rb_magz_out;
 
+    protected global::System.Web.UI.WebControls.RadioButton rb_othr_in;
+
+    protected global::System.Web.UI.WebControls.RadioButton rb_othr_out;
+
     protected global::System.Web.UI.WebControls.RadioButton rb_out;
 
     protected global::System.Web.UI.WebControls.RadioButton rdb_indi_cheque;
 
     protected global::System.Web.UI.WebControls.RadioButton rdb_indi_dd;
+
+    protected global::System.Web.UI.WebControls.RadioButton rdb_mag_chwque;
+
+    protected global::System.Web.UI.WebControls.RadioButton rdb_mag_dd;
 
     protected global::System.Web.UI.WebControls.RadioButton rdb_staff_cheque;
 
@@ -1265,6 +1511,8 @@ public partial class LetterDocumentInward {
     protected global::System.Web.UI.WebControls.GridView staffupload_Grid;
 
     protected global::System.Web.UI.HtmlControls.HtmlGenericControl studgrid;
+
+    protected global::System.Web.UI.WebControls.TextBox TextBox1;
 
     protected global::System.Web.UI.WebControls.TextBox ttx_refno;
 
@@ -1310,6 +1558,8 @@ public partial class LetterDocumentInward {
 
     protected global::System.Web.UI.WebControls.TextBox txt_com_county;
 
+    protected global::System.Web.UI.WebControls.TextBox txt_com_date;
+
     protected global::System.Web.UI.WebControls.TextBox txt_com_deliv1;
 
     protected global::System.Web.UI.WebControls.TextBox txt_com_doc1;
@@ -1335,6 +1585,8 @@ public partial class LetterDocumentInward {
     protected global::System.Web.UI.WebControls.TextBox txt_comcc;
 
     protected global::System.Web.UI.WebControls.TextBox txt_comcc2;
+
+    protected global::System.Web.UI.WebControls.TextBox txt_comddname;
 
     protected global::System.Web.UI.WebControls.TextBox txt_comdepto;
 
@@ -1438,25 +1690,67 @@ public partial class LetterDocumentInward {
 
     protected global::System.Web.UI.WebControls.TextBox txt_indi_chqno;
 
+    protected global::System.Web.UI.WebControls.TextBox txt_indi_dd_amt;
+
+    protected global::System.Web.UI.WebControls.TextBox txt_indi_dddate;
+
+    protected global::System.Web.UI.WebControls.TextBox txt_indiddno;
+
+    protected global::System.Web.UI.WebControls.TextBox txt_mag_bankbranch;
+
+    protected global::System.Web.UI.WebControls.TextBox txt_mag_chqamt;
+
+    protected global::System.Web.UI.WebControls.TextBox txt_mag_chqdate;
+
+    protected global::System.Web.UI.WebControls.TextBox txt_mag_dddate;
+
+    protected global::System.Web.UI.WebControls.TextBox txt_magchno;
+
+    protected global::System.Web.UI.WebControls.TextBox txt_magchqname;
+
+    protected global::System.Web.UI.WebControls.TextBox txt_magddamt;
+
+    protected global::System.Web.UI.WebControls.TextBox txt_magddname;
+
+    protected global::System.Web.UI.WebControls.TextBox txt_magddno;
+
     protected global::System.Web.UI.WebControls.TextBox txt_magz_add;
 
     protected global::System.Web.UI.WebControls.TextBox txt_magz_cc;
+
+    protected global::System.Web.UI.WebControls.TextBox txt_magz_cc1;
+
+    protected global::System.Web.UI.WebControls.TextBox txt_magz_cc2;
+
+    protected global::System.Web.UI.WebControls.TextBox txt_magz_cc3;
 
     protected global::System.Web.UI.WebControls.TextBox txt_magz_city;
 
     protected global::System.Web.UI.WebControls.TextBox txt_magz_county;
 
+    protected global::System.Web.UI.WebControls.TextBox txt_magz_deliv1;
+
     protected global::System.Web.UI.WebControls.TextBox txt_magz_depto;
 
     protected global::System.Web.UI.WebControls.TextBox txt_magz_depto1;
+
+    protected global::System.Web.UI.WebControls.TextBox txt_magz_doc;
+
+    protected global::System.Web.UI.WebControls.TextBox txt_magz_indi;
+
+    protected global::System.Web.UI.WebControls.TextBox txt_magz_indi1;
 
     protected global::System.Web.UI.WebControls.TextBox txt_magz_mail;
 
     protected global::System.Web.UI.WebControls.TextBox txt_magz_ph;
 
+    protected global::System.Web.UI.WebControls.TextBox txt_magz_refno;
+
     protected global::System.Web.UI.WebControls.TextBox txt_magz_state;
 
     protected global::System.Web.UI.WebControls.TextBox txt_magz_str;
+
+    protected global::System.Web.UI.WebControls.TextBox txt_magz_sub;
 
     protected global::System.Web.UI.WebControls.TextBox txt_magzdate;
 
@@ -1477,6 +1771,14 @@ public partial class LetterDocumentInward {
     protected global::System.Web.UI.WebControls.TextBox txt_othr_add;
 
     protected global::System.Web.UI.WebControls.TextBox txt_othr_banknranch;
+
+    protected global::System.Web.UI.WebControls.TextBox txt_othr_cc;
+
+    protected global::System.Web.UI.WebControls.TextBox txt_othr_cc1;
+
+    protected global::System.Web.UI.WebControls.TextBox txt_othr_cc2;
+
+    protected global::System.Web.UI.WebControls.TextBox txt_othr_cc3;
 
     protected global::System.Web.UI.WebControls.TextBox txt_othr_chqamt;
 
@@ -1506,6 +1808,10 @@ public partial class LetterDocumentInward {
 
     protected global::System.Web.UI.WebControls.TextBox txt_othr_doc;
 
+    protected global::System.Web.UI.WebControls.TextBox txt_othr_indi;
+
+    protected global::System.Web.UI.WebControls.TextBox txt_othr_indi1;
+
     protected global::System.Web.UI.WebControls.TextBox txt_othr_mail;
 
     protected global::System.Web.UI.WebControls.TextBox txt_othr_name;
@@ -1523,6 +1829,8 @@ public partial class LetterDocumentInward {
     protected global::System.Web.UI.WebControls.TextBox txt_othr_str;
 
     protected global::System.Web.UI.WebControls.TextBox txt_othr_sub;
+
+    protected global::System.Web.UI.WebControls.TextBox txt_othrdate;
 
     protected global::System.Web.UI.WebControls.TextBox txt_par_bankbanch;
 
@@ -1684,8 +1992,14 @@ public partial class LetterDocumentInward {
 
     protected global::System.Web.UI.UpdatePanel UpdatePanel1;
 
+    protected global::System.Web.UI.UpdatePanel UpdatePanel3;
+
     protected global::System.Web.UI.UpdatePanel UpdatePanel4;
 
     protected global::System.Web.UI.UpdatePanel UpdatePanel5;
+
+    protected global::System.Web.UI.UpdatePanel UpdatePanel6;
+
+    protected global::System.Web.UI.UpdatePanel UpdatePanel7;
 
 }
