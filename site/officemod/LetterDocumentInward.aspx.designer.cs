@@ -22,6 +22,8 @@ public partial class LetterDocumentInward {
 
     protected global::AjaxControlToolkit.AutoCompleteExtender auto_parent_roll;
 
+    protected global::AjaxControlToolkit.AutoCompleteExtender auto_staffdept1;
+
     protected global::AjaxControlToolkit.AutoCompleteExtender auto_staffdept2;
 
     protected global::AjaxControlToolkit.AutoCompleteExtender auto_staffdept3;
@@ -69,6 +71,8 @@ public partial class LetterDocumentInward {
     protected global::AjaxControlToolkit.AutoCompleteExtender AutoCompleteExtender2;
 
     protected global::AjaxControlToolkit.AutoCompleteExtender AutoCompleteExtender3;
+
+    protected global::AjaxControlToolkit.AutoCompleteExtender AutoCompleteExtender4;
 
     protected global::AjaxControlToolkit.AutoCompleteExtender AutoCompleteExtender5;
 
@@ -127,6 +131,8 @@ public partial class LetterDocumentInward {
     protected global::AjaxControlToolkit.AutoCompleteExtender autostaffindi3;
 
     protected global::AjaxControlToolkit.AutoCompleteExtender autostaffindi4;
+
+    protected global::System.Web.UI.WebControls.Button btn_add;
 
     protected global::System.Web.UI.WebControls.Button btn_add1;
 
@@ -196,6 +202,8 @@ public partial class LetterDocumentInward {
 
     protected global::System.Web.UI.WebControls.Button btn_staf_deptcc_rmv;
 
+    protected global::System.Web.UI.WebControls.Button btn_staf_deptto_rmv;
+
     protected global::System.Web.UI.WebControls.Button btn_staf_indicc_rmv;
 
     protected global::System.Web.UI.WebControls.Button btn_staf_indicccc_rmv;
@@ -243,6 +251,10 @@ public partial class LetterDocumentInward {
     protected global::System.Web.UI.WebControls.Button Button5;
 
     protected global::AjaxControlToolkit.CalendarExtender Cal_date;
+
+    protected global::AjaxControlToolkit.CalendarExtender Cal_pardate;
+
+    protected global::AjaxControlToolkit.CalendarExtender Cal_stfdate;
 
     protected global::AjaxControlToolkit.CalendarExtender CalendarExtender10;
 
@@ -308,6 +320,10 @@ public partial class LetterDocumentInward {
 
     protected global::System.Web.UI.WebControls.CheckBox cb_paymentstud;
 
+    protected global::System.Web.UI.WebControls.CheckBox cb_stf_dept;
+
+    protected global::System.Web.UI.WebControls.CheckBox cb_stf_indi;
+
     protected global::System.Web.UI.WebControls.GridView Certificate_Grid;
 
     protected global::System.Web.UI.WebControls.CheckBox chk_stud_charges;
@@ -354,6 +370,12 @@ public partial class LetterDocumentInward {
 
     protected global::System.Web.UI.WebControls.DropDownList ddl_par_doc;
 
+    protected global::System.Web.UI.WebControls.DropDownList ddl_param;
+
+    protected global::System.Web.UI.WebControls.DropDownList ddl_parhr;
+
+    protected global::System.Web.UI.WebControls.DropDownList ddl_parmin;
+
     protected global::System.Web.UI.WebControls.DropDownList ddl_seconds;
 
     protected global::System.Web.UI.WebControls.DropDownList ddl_staff_bank;
@@ -361,6 +383,12 @@ public partial class LetterDocumentInward {
     protected global::System.Web.UI.WebControls.DropDownList ddl_stf_delivry;
 
     protected global::System.Web.UI.WebControls.DropDownList ddl_stf_docpri;
+
+    protected global::System.Web.UI.WebControls.DropDownList ddl_stfam;
+
+    protected global::System.Web.UI.WebControls.DropDownList ddl_stfhr;
+
+    protected global::System.Web.UI.WebControls.DropDownList ddl_stfmin;
 
     protected global::System.Web.UI.WebControls.DropDownList ddl_stud_bank;
 
@@ -424,9 +452,13 @@ public partial class LetterDocumentInward {
 
     protected global::System.Web.UI.HtmlControls.HtmlGenericControl div_par_stud;
 
+    protected global::System.Web.UI.HtmlControls.HtmlGenericControl div_parent;
+
     protected global::System.Web.UI.HtmlControls.HtmlGenericControl div_parnt_dept;
 
     protected global::System.Web.UI.HtmlControls.HtmlGenericControl div_parnt_indi;
+
+    protected global::System.Web.UI.HtmlControls.HtmlGenericControl div_staff;
 
     protected global::System.Web.UI.HtmlControls.HtmlGenericControl div_staff_cheque;
 
@@ -658,6 +690,8 @@ public partial class LetterDocumentInward {
 
     protected global::AjaxControlToolkit.FilteredTextBoxExtender FilteredTextBoxExtender68;
 
+    protected global::AjaxControlToolkit.FilteredTextBoxExtender FilteredTextBoxExtender7;
+
     protected global::AjaxControlToolkit.FilteredTextBoxExtender FilteredTextBoxExtender70;
 
     protected global::AjaxControlToolkit.FilteredTextBoxExtender FilteredTextBoxExtender71;
@@ -786,9 +820,15 @@ public partial class LetterDocumentInward {
 
     protected global::System.Web.UI.WebControls.Label lbl_chng_from_par;
 
+    protected global::System.Web.UI.WebControls.Label lbl_chng_from_staff;
+
     protected global::System.Web.UI.WebControls.Label lbl_chng_to_indi;
 
     protected global::System.Web.UI.WebControls.Label lbl_chng_to_mag;
+
+    protected global::System.Web.UI.WebControls.Label lbl_chng_to_par;
+
+    protected global::System.Web.UI.WebControls.Label lbl_chng_to_staff;
 
     protected global::System.Web.UI.WebControls.Label lbl_city;
 
@@ -1068,15 +1108,23 @@ public partial class LetterDocumentInward {
 
     protected global::System.Web.UI.WebControls.Label lbl_par_refno;
 
+    protected global::System.Web.UI.WebControls.Label lbl_par_reg;
+
     protected global::System.Web.UI.WebControls.Label lbl_par_state;
 
     protected global::System.Web.UI.WebControls.Label lbl_par_stud1;
 
     protected global::System.Web.UI.WebControls.Label lbl_par_sub;
 
+    protected global::System.Web.UI.WebControls.Label lbl_pardate;
+
     protected global::System.Web.UI.WebControls.Label lbl_pardddate;
 
     protected global::System.Web.UI.WebControls.Label lbl_parddno;
+
+    protected global::System.Web.UI.WebControls.Label lbl_parfrom;
+
+    protected global::System.Web.UI.WebControls.Label lbl_partime;
 
     protected global::System.Web.UI.WebControls.Label lbl_parto;
 
@@ -1130,11 +1178,25 @@ public partial class LetterDocumentInward {
 
     protected global::System.Web.UI.WebControls.Label lbl_state;
 
+    protected global::System.Web.UI.WebControls.Label lbl_stf_add;
+
     protected global::System.Web.UI.WebControls.Label lbl_stf_atch;
 
     protected global::System.Web.UI.WebControls.Label lbl_stf_cc;
 
+    protected global::System.Web.UI.WebControls.Label lbl_stf_city;
+
+    protected global::System.Web.UI.WebControls.Label lbl_stf_code;
+
+    protected global::System.Web.UI.WebControls.Label lbl_stf_country;
+
     protected global::System.Web.UI.WebControls.Label lbl_stf_delivry;
+
+    protected global::System.Web.UI.WebControls.Label lbl_stf_dept;
+
+    protected global::System.Web.UI.WebControls.Label lbl_stf_depto;
+
+    protected global::System.Web.UI.WebControls.Label lbl_stf_desig;
 
     protected global::System.Web.UI.WebControls.Label lbl_stf_docpri;
 
@@ -1142,9 +1204,29 @@ public partial class LetterDocumentInward {
 
     protected global::System.Web.UI.WebControls.Label lbl_stf_indito;
 
+    protected global::System.Web.UI.WebControls.Label lbl_stf_mail;
+
+    protected global::System.Web.UI.WebControls.Label lbl_stf_name;
+
+    protected global::System.Web.UI.WebControls.Label lbl_stf_ph;
+
+    protected global::System.Web.UI.WebControls.Label lbl_stf_pin;
+
     protected global::System.Web.UI.WebControls.Label lbl_stf_refno;
 
+    protected global::System.Web.UI.WebControls.Label lbl_stf_state;
+
+    protected global::System.Web.UI.WebControls.Label lbl_stf_str;
+
     protected global::System.Web.UI.WebControls.Label lbl_stf_subj;
+
+    protected global::System.Web.UI.WebControls.Label lbl_stf_to;
+
+    protected global::System.Web.UI.WebControls.Label lbl_stf_type;
+
+    protected global::System.Web.UI.WebControls.Label lbl_stfdate;
+
+    protected global::System.Web.UI.WebControls.Label lbl_stftime;
 
     protected global::System.Web.UI.WebControls.Label lbl_street;
 
@@ -1173,6 +1255,8 @@ public partial class LetterDocumentInward {
     protected global::System.Web.UI.WebControls.Label lbl_stud_dddate;
 
     protected global::System.Web.UI.WebControls.Label lbl_stud_delivery;
+
+    protected global::System.Web.UI.WebControls.Label lbl_stud_from;
 
     protected global::System.Web.UI.WebControls.Label lbl_stud_ref;
 
@@ -1216,6 +1300,8 @@ public partial class LetterDocumentInward {
 
     protected global::ASP.usercontrols_printmaster_ascx Printcontrolhed;
 
+    protected global::System.Web.UI.WebControls.RadioButton rb_current;
+
     protected global::System.Web.UI.WebControls.RadioButton rb_in;
 
     protected global::System.Web.UI.WebControls.RadioButton rb_indiv_in;
@@ -1227,6 +1313,14 @@ public partial class LetterDocumentInward {
     protected global::System.Web.UI.WebControls.RadioButton rb_magz_out;
 
     protected global::System.Web.UI.WebControls.RadioButton rb_out;
+
+    protected global::System.Web.UI.WebControls.RadioButton rb_par_in;
+
+    protected global::System.Web.UI.WebControls.RadioButton rb_par_out;
+
+    protected global::System.Web.UI.WebControls.RadioButton rb_stf_in;
+
+    protected global::System.Web.UI.WebControls.RadioButton rb_stf_out;
 
     protected global::System.Web.UI.WebControls.RadioButton rdb_indi_cheque;
 
@@ -1255,6 +1349,10 @@ public partial class LetterDocumentInward {
     protected global::System.Web.UI.WebControls.RadioButton rdo_par_cheque;
 
     protected global::System.Web.UI.WebControls.RadioButton rdo_pardd;
+
+    protected global::System.Web.UI.WebControls.RadioButton rdo_parent_current;
+
+    protected global::System.Web.UI.WebControls.RadioButton rdo_parent_old;
 
     protected global::System.Web.UI.WebControls.RadioButton rdo_stud_chedd;
 
@@ -1368,11 +1466,15 @@ public partial class LetterDocumentInward {
 
     protected global::System.Web.UI.WebControls.TextBox txt_department;
 
+    protected global::System.Web.UI.WebControls.TextBox txt_dept;
+
     protected global::System.Web.UI.WebControls.TextBox txt_dept_cc;
 
     protected global::System.Web.UI.WebControls.TextBox txt_dept_to;
 
     protected global::System.Web.UI.WebControls.TextBox txt_des;
+
+    protected global::System.Web.UI.WebControls.TextBox txt_desigtn;
 
     protected global::System.Web.UI.WebControls.TextBox txt_doc;
 
@@ -1469,6 +1571,8 @@ public partial class LetterDocumentInward {
     protected global::System.Web.UI.WebControls.TextBox txt_mob;
 
     protected global::System.Web.UI.WebControls.TextBox txt_name;
+
+    protected global::System.Web.UI.WebControls.TextBox txt_name1;
 
     protected global::System.Web.UI.WebControls.TextBox txt_others_bank;
 
@@ -1578,6 +1682,8 @@ public partial class LetterDocumentInward {
 
     protected global::System.Web.UI.WebControls.TextBox txt_par_sub;
 
+    protected global::System.Web.UI.WebControls.TextBox txt_pardate;
+
     protected global::System.Web.UI.WebControls.TextBox txt_pardddate;
 
     protected global::System.Web.UI.WebControls.TextBox txt_parddno;
@@ -1620,11 +1726,23 @@ public partial class LetterDocumentInward {
 
     protected global::System.Web.UI.WebControls.TextBox txt_staffddname;
 
+    protected global::System.Web.UI.WebControls.TextBox txt_stafftype;
+
     protected global::System.Web.UI.WebControls.TextBox txt_state;
+
+    protected global::System.Web.UI.WebControls.TextBox txt_stf_add;
 
     protected global::System.Web.UI.WebControls.TextBox txt_stf_cc;
 
     protected global::System.Web.UI.WebControls.TextBox txt_stf_cc1;
+
+    protected global::System.Web.UI.WebControls.TextBox txt_stf_city;
+
+    protected global::System.Web.UI.WebControls.TextBox txt_stf_code;
+
+    protected global::System.Web.UI.WebControls.TextBox txt_stf_country;
+
+    protected global::System.Web.UI.WebControls.TextBox txt_stf_depto;
 
     protected global::System.Web.UI.WebControls.TextBox txt_stf_depto1;
 
@@ -1636,9 +1754,21 @@ public partial class LetterDocumentInward {
 
     protected global::System.Web.UI.WebControls.TextBox txt_stf_indito1;
 
+    protected global::System.Web.UI.WebControls.TextBox txt_stf_mail;
+
+    protected global::System.Web.UI.WebControls.TextBox txt_stf_ph;
+
+    protected global::System.Web.UI.WebControls.TextBox txt_stf_pin;
+
     protected global::System.Web.UI.WebControls.TextBox txt_stf_refno;
 
+    protected global::System.Web.UI.WebControls.TextBox txt_stf_state;
+
+    protected global::System.Web.UI.WebControls.TextBox txt_stf_str;
+
     protected global::System.Web.UI.WebControls.TextBox txt_stf_subj;
+
+    protected global::System.Web.UI.WebControls.TextBox txt_stfdate;
 
     protected global::System.Web.UI.WebControls.TextBox txt_street;
 
@@ -1684,8 +1814,12 @@ public partial class LetterDocumentInward {
 
     protected global::System.Web.UI.UpdatePanel UpdatePanel1;
 
+    protected global::System.Web.UI.UpdatePanel UpdatePanel2;
+
     protected global::System.Web.UI.UpdatePanel UpdatePanel4;
 
     protected global::System.Web.UI.UpdatePanel UpdatePanel5;
+
+    protected global::System.Web.UI.UpdatePanel Updp_pardate;
 
 }
