@@ -22,6 +22,8 @@ public partial class LetterDocumentInward {
 
     protected global::AjaxControlToolkit.AutoCompleteExtender auto_parent_roll;
 
+    protected global::AjaxControlToolkit.AutoCompleteExtender auto_staffdept1;
+
     protected global::AjaxControlToolkit.AutoCompleteExtender auto_staffdept2;
 
     protected global::AjaxControlToolkit.AutoCompleteExtender auto_staffdept3;
@@ -69,6 +71,8 @@ public partial class LetterDocumentInward {
     protected global::AjaxControlToolkit.AutoCompleteExtender AutoCompleteExtender2;
 
     protected global::AjaxControlToolkit.AutoCompleteExtender AutoCompleteExtender3;
+
+    protected global::AjaxControlToolkit.AutoCompleteExtender AutoCompleteExtender4;
 
     protected global::AjaxControlToolkit.AutoCompleteExtender AutoCompleteExtender5;
 
@@ -153,6 +157,8 @@ public partial class LetterDocumentInward {
     protected global::AjaxControlToolkit.AutoCompleteExtender autostaffindi3;
 
     protected global::AjaxControlToolkit.AutoCompleteExtender autostaffindi4;
+
+    protected global::System.Web.UI.WebControls.Button btn_add;
 
     protected global::System.Web.UI.WebControls.Button btn_add1;
 
@@ -246,6 +252,8 @@ public partial class LetterDocumentInward {
 
     protected global::System.Web.UI.WebControls.Button btn_staf_deptcc_rmv;
 
+    protected global::System.Web.UI.WebControls.Button btn_staf_deptto_rmv;
+
     protected global::System.Web.UI.WebControls.Button btn_staf_indicc_rmv;
 
     protected global::System.Web.UI.WebControls.Button btn_staf_indicccc_rmv;
@@ -301,6 +309,10 @@ public partial class LetterDocumentInward {
     protected global::System.Web.UI.WebControls.Button Button5;
 
     protected global::AjaxControlToolkit.CalendarExtender Cal_date;
+
+    protected global::AjaxControlToolkit.CalendarExtender Cal_pardate;
+
+    protected global::AjaxControlToolkit.CalendarExtender Cal_stfdate;
 
     protected global::AjaxControlToolkit.CalendarExtender CalendarExtender10;
 
@@ -378,6 +390,10 @@ public partial class LetterDocumentInward {
 
     protected global::System.Web.UI.WebControls.CheckBox cb_paymentstud;
 
+    protected global::System.Web.UI.WebControls.CheckBox cb_stf_dept;
+
+    protected global::System.Web.UI.WebControls.CheckBox cb_stf_indi;
+
     protected global::System.Web.UI.WebControls.GridView Certificate_Grid;
 
     protected global::System.Web.UI.WebControls.CheckBox chk_stud_charges;
@@ -442,6 +458,12 @@ public partial class LetterDocumentInward {
 
     protected global::System.Web.UI.WebControls.DropDownList ddl_par_doc;
 
+    protected global::System.Web.UI.WebControls.DropDownList ddl_param;
+
+    protected global::System.Web.UI.WebControls.DropDownList ddl_parhr;
+
+    protected global::System.Web.UI.WebControls.DropDownList ddl_parmin;
+
     protected global::System.Web.UI.WebControls.DropDownList ddl_seconds;
 
     protected global::System.Web.UI.WebControls.DropDownList ddl_staff_bank;
@@ -449,6 +471,12 @@ public partial class LetterDocumentInward {
     protected global::System.Web.UI.WebControls.DropDownList ddl_stf_delivry;
 
     protected global::System.Web.UI.WebControls.DropDownList ddl_stf_docpri;
+
+    protected global::System.Web.UI.WebControls.DropDownList ddl_stfam;
+
+    protected global::System.Web.UI.WebControls.DropDownList ddl_stfhr;
+
+    protected global::System.Web.UI.WebControls.DropDownList ddl_stfmin;
 
     protected global::System.Web.UI.WebControls.DropDownList ddl_stud_bank;
 
@@ -534,9 +562,13 @@ public partial class LetterDocumentInward {
 
     protected global::System.Web.UI.HtmlControls.HtmlGenericControl div_par_stud;
 
+    protected global::System.Web.UI.HtmlControls.HtmlGenericControl div_parent;
+
     protected global::System.Web.UI.HtmlControls.HtmlGenericControl div_parnt_dept;
 
     protected global::System.Web.UI.HtmlControls.HtmlGenericControl div_parnt_indi;
+
+    protected global::System.Web.UI.HtmlControls.HtmlGenericControl div_staff;
 
     protected global::System.Web.UI.HtmlControls.HtmlGenericControl div_staff_cheque;
 
@@ -820,6 +852,8 @@ public partial class LetterDocumentInward {
 
     protected global::AjaxControlToolkit.FilteredTextBoxExtender FilteredTextBoxExtender69;
 
+    protected global::AjaxControlToolkit.FilteredTextBoxExtender FilteredTextBoxExtender7;
+
     protected global::AjaxControlToolkit.FilteredTextBoxExtender FilteredTextBoxExtender70;
 
     protected global::AjaxControlToolkit.FilteredTextBoxExtender FilteredTextBoxExtender71;
@@ -952,6 +986,8 @@ public partial class LetterDocumentInward {
 
     protected global::System.Web.UI.WebControls.Label lbl_chng_from_par;
 
+    protected global::System.Web.UI.WebControls.Label lbl_chng_from_staff;
+
     protected global::System.Web.UI.WebControls.Label lbl_chng_to_com;
 
     protected global::System.Web.UI.WebControls.Label lbl_chng_to_indi;
@@ -959,6 +995,10 @@ public partial class LetterDocumentInward {
     protected global::System.Web.UI.WebControls.Label lbl_chng_to_mag;
 
     protected global::System.Web.UI.WebControls.Label lbl_chng_to_othr;
+
+    protected global::System.Web.UI.WebControls.Label lbl_chng_to_par;
+
+    protected global::System.Web.UI.WebControls.Label lbl_chng_to_staff;
 
     protected global::System.Web.UI.WebControls.Label lbl_city;
 
@@ -1298,15 +1338,23 @@ public partial class LetterDocumentInward {
 
     protected global::System.Web.UI.WebControls.Label lbl_par_refno;
 
+    protected global::System.Web.UI.WebControls.Label lbl_par_reg;
+
     protected global::System.Web.UI.WebControls.Label lbl_par_state;
 
     protected global::System.Web.UI.WebControls.Label lbl_par_stud1;
 
     protected global::System.Web.UI.WebControls.Label lbl_par_sub;
 
+    protected global::System.Web.UI.WebControls.Label lbl_pardate;
+
     protected global::System.Web.UI.WebControls.Label lbl_pardddate;
 
     protected global::System.Web.UI.WebControls.Label lbl_parddno;
+
+    protected global::System.Web.UI.WebControls.Label lbl_parfrom;
+
+    protected global::System.Web.UI.WebControls.Label lbl_partime;
 
     protected global::System.Web.UI.WebControls.Label lbl_parto;
 
@@ -1364,11 +1412,25 @@ public partial class LetterDocumentInward {
 
     protected global::System.Web.UI.WebControls.Label lbl_state;
 
+    protected global::System.Web.UI.WebControls.Label lbl_stf_add;
+
     protected global::System.Web.UI.WebControls.Label lbl_stf_atch;
 
     protected global::System.Web.UI.WebControls.Label lbl_stf_cc;
 
+    protected global::System.Web.UI.WebControls.Label lbl_stf_city;
+
+    protected global::System.Web.UI.WebControls.Label lbl_stf_code;
+
+    protected global::System.Web.UI.WebControls.Label lbl_stf_country;
+
     protected global::System.Web.UI.WebControls.Label lbl_stf_delivry;
+
+    protected global::System.Web.UI.WebControls.Label lbl_stf_dept;
+
+    protected global::System.Web.UI.WebControls.Label lbl_stf_depto;
+
+    protected global::System.Web.UI.WebControls.Label lbl_stf_desig;
 
     protected global::System.Web.UI.WebControls.Label lbl_stf_docpri;
 
@@ -1376,9 +1438,29 @@ public partial class LetterDocumentInward {
 
     protected global::System.Web.UI.WebControls.Label lbl_stf_indito;
 
+    protected global::System.Web.UI.WebControls.Label lbl_stf_mail;
+
+    protected global::System.Web.UI.WebControls.Label lbl_stf_name;
+
+    protected global::System.Web.UI.WebControls.Label lbl_stf_ph;
+
+    protected global::System.Web.UI.WebControls.Label lbl_stf_pin;
+
     protected global::System.Web.UI.WebControls.Label lbl_stf_refno;
 
+    protected global::System.Web.UI.WebControls.Label lbl_stf_state;
+
+    protected global::System.Web.UI.WebControls.Label lbl_stf_str;
+
     protected global::System.Web.UI.WebControls.Label lbl_stf_subj;
+
+    protected global::System.Web.UI.WebControls.Label lbl_stf_to;
+
+    protected global::System.Web.UI.WebControls.Label lbl_stf_type;
+
+    protected global::System.Web.UI.WebControls.Label lbl_stfdate;
+
+    protected global::System.Web.UI.WebControls.Label lbl_stftime;
 
     protected global::System.Web.UI.WebControls.Label lbl_street;
 
@@ -1407,6 +1489,8 @@ public partial class LetterDocumentInward {
     protected global::System.Web.UI.WebControls.Label lbl_stud_dddate;
 
     protected global::System.Web.UI.WebControls.Label lbl_stud_delivery;
+
+    protected global::System.Web.UI.WebControls.Label lbl_stud_from;
 
     protected global::System.Web.UI.WebControls.Label lbl_stud_ref;
 
@@ -1454,6 +1538,8 @@ public partial class LetterDocumentInward {
 
     protected global::System.Web.UI.WebControls.RadioButton rb_comp_out;
 
+    protected global::System.Web.UI.WebControls.RadioButton rb_current;
+
     protected global::System.Web.UI.WebControls.RadioButton rb_in;
 
     protected global::System.Web.UI.WebControls.RadioButton rb_indiv_in;
@@ -1469,6 +1555,14 @@ public partial class LetterDocumentInward {
     protected global::System.Web.UI.WebControls.RadioButton rb_othr_out;
 
     protected global::System.Web.UI.WebControls.RadioButton rb_out;
+
+    protected global::System.Web.UI.WebControls.RadioButton rb_par_in;
+
+    protected global::System.Web.UI.WebControls.RadioButton rb_par_out;
+
+    protected global::System.Web.UI.WebControls.RadioButton rb_stf_in;
+
+    protected global::System.Web.UI.WebControls.RadioButton rb_stf_out;
 
     protected global::System.Web.UI.WebControls.RadioButton rdb_indi_cheque;
 
@@ -1501,6 +1595,10 @@ public partial class LetterDocumentInward {
     protected global::System.Web.UI.WebControls.RadioButton rdo_par_cheque;
 
     protected global::System.Web.UI.WebControls.RadioButton rdo_pardd;
+
+    protected global::System.Web.UI.WebControls.RadioButton rdo_parent_current;
+
+    protected global::System.Web.UI.WebControls.RadioButton rdo_parent_old;
 
     protected global::System.Web.UI.WebControls.RadioButton rdo_stud_chedd;
 
@@ -1620,11 +1718,15 @@ public partial class LetterDocumentInward {
 
     protected global::System.Web.UI.WebControls.TextBox txt_department;
 
+    protected global::System.Web.UI.WebControls.TextBox txt_dept;
+
     protected global::System.Web.UI.WebControls.TextBox txt_dept_cc;
 
     protected global::System.Web.UI.WebControls.TextBox txt_dept_to;
 
     protected global::System.Web.UI.WebControls.TextBox txt_des;
+
+    protected global::System.Web.UI.WebControls.TextBox txt_desigtn;
 
     protected global::System.Web.UI.WebControls.TextBox txt_doc;
 
@@ -1764,6 +1866,8 @@ public partial class LetterDocumentInward {
 
     protected global::System.Web.UI.WebControls.TextBox txt_name;
 
+    protected global::System.Web.UI.WebControls.TextBox txt_name1;
+
     protected global::System.Web.UI.WebControls.TextBox txt_others_bank;
 
     protected global::System.Web.UI.WebControls.TextBox txt_othersothr;
@@ -1886,6 +1990,8 @@ public partial class LetterDocumentInward {
 
     protected global::System.Web.UI.WebControls.TextBox txt_par_sub;
 
+    protected global::System.Web.UI.WebControls.TextBox txt_pardate;
+
     protected global::System.Web.UI.WebControls.TextBox txt_pardddate;
 
     protected global::System.Web.UI.WebControls.TextBox txt_parddno;
@@ -1928,11 +2034,23 @@ public partial class LetterDocumentInward {
 
     protected global::System.Web.UI.WebControls.TextBox txt_staffddname;
 
+    protected global::System.Web.UI.WebControls.TextBox txt_stafftype;
+
     protected global::System.Web.UI.WebControls.TextBox txt_state;
+
+    protected global::System.Web.UI.WebControls.TextBox txt_stf_add;
 
     protected global::System.Web.UI.WebControls.TextBox txt_stf_cc;
 
     protected global::System.Web.UI.WebControls.TextBox txt_stf_cc1;
+
+    protected global::System.Web.UI.WebControls.TextBox txt_stf_city;
+
+    protected global::System.Web.UI.WebControls.TextBox txt_stf_code;
+
+    protected global::System.Web.UI.WebControls.TextBox txt_stf_country;
+
+    protected global::System.Web.UI.WebControls.TextBox txt_stf_depto;
 
     protected global::System.Web.UI.WebControls.TextBox txt_stf_depto1;
 
@@ -1944,9 +2062,21 @@ public partial class LetterDocumentInward {
 
     protected global::System.Web.UI.WebControls.TextBox txt_stf_indito1;
 
+    protected global::System.Web.UI.WebControls.TextBox txt_stf_mail;
+
+    protected global::System.Web.UI.WebControls.TextBox txt_stf_ph;
+
+    protected global::System.Web.UI.WebControls.TextBox txt_stf_pin;
+
     protected global::System.Web.UI.WebControls.TextBox txt_stf_refno;
 
+    protected global::System.Web.UI.WebControls.TextBox txt_stf_state;
+
+    protected global::System.Web.UI.WebControls.TextBox txt_stf_str;
+
     protected global::System.Web.UI.WebControls.TextBox txt_stf_subj;
+
+    protected global::System.Web.UI.WebControls.TextBox txt_stfdate;
 
     protected global::System.Web.UI.WebControls.TextBox txt_street;
 
@@ -1992,6 +2122,8 @@ public partial class LetterDocumentInward {
 
     protected global::System.Web.UI.UpdatePanel UpdatePanel1;
 
+    protected global::System.Web.UI.UpdatePanel UpdatePanel2;
+
     protected global::System.Web.UI.UpdatePanel UpdatePanel3;
 
     protected global::System.Web.UI.UpdatePanel UpdatePanel4;
@@ -2001,5 +2133,7 @@ public partial class LetterDocumentInward {
     protected global::System.Web.UI.UpdatePanel UpdatePanel6;
 
     protected global::System.Web.UI.UpdatePanel UpdatePanel7;
+
+    protected global::System.Web.UI.UpdatePanel Updp_pardate;
 
 }
