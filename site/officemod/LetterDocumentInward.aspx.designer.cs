@@ -12,11 +12,19 @@ public partial class LetterDocumentInward {
 
     protected global::AjaxControlToolkit.AutoCompleteExtender acext_rollno;
 
+    protected global::AjaxControlToolkit.AutoCompleteExtender auto_cc2;
+
     protected global::AjaxControlToolkit.AutoCompleteExtender auto_dept;
 
     protected global::AjaxControlToolkit.AutoCompleteExtender auto_dept1;
 
     protected global::AjaxControlToolkit.AutoCompleteExtender auto_dept2;
+
+    protected global::AjaxControlToolkit.AutoCompleteExtender auto_indiv;
+
+    protected global::AjaxControlToolkit.AutoCompleteExtender auto_indiv1;
+
+    protected global::AjaxControlToolkit.AutoCompleteExtender auto_indiv_cc;
 
     protected global::AjaxControlToolkit.AutoCompleteExtender auto_parent_mob;
 
@@ -154,6 +162,8 @@ public partial class LetterDocumentInward {
 
     protected global::System.Web.UI.WebControls.Button btn_erroralert1;
 
+    protected global::System.Web.UI.WebControls.Button btn_go;
+
     protected global::System.Web.UI.WebControls.Button btn_ind_add2;
 
     protected global::System.Web.UI.WebControls.Button btn_ind_add3;
@@ -171,6 +181,12 @@ public partial class LetterDocumentInward {
     protected global::System.Web.UI.WebControls.Button btn_indi_depto_rmv;
 
     protected global::System.Web.UI.WebControls.Button btn_indi_into_rmv;
+
+    protected global::System.Web.UI.WebControls.Button btn_indiv_add;
+
+    protected global::System.Web.UI.WebControls.Button btn_indivcc_add;
+
+    protected global::System.Web.UI.WebControls.Button btn_lookup_close;
 
     protected global::System.Web.UI.WebControls.Button btn_mag_depto_rmv;
 
@@ -212,6 +228,10 @@ public partial class LetterDocumentInward {
 
     protected global::System.Web.UI.WebControls.Button btn_stud_deptto_rmv;
 
+    protected global::System.Web.UI.WebControls.Button btn_stud_indicc_rmv;
+
+    protected global::System.Web.UI.WebControls.Button btn_stud_indito_rmv;
+
     protected global::System.Web.UI.WebControls.Button btn_studGrid;
 
     protected global::System.Web.UI.WebControls.Button btnadd3;
@@ -238,11 +258,23 @@ public partial class LetterDocumentInward {
 
     protected global::System.Web.UI.WebControls.Button btnstaff_save;
 
+    protected global::System.Web.UI.WebControls.Button btnstud_clear;
+
+    protected global::System.Web.UI.WebControls.Button btnstud_save;
+
     protected global::System.Web.UI.WebControls.Button Button1;
 
     protected global::System.Web.UI.WebControls.Button Button5;
 
+    protected global::AjaxControlToolkit.CalendarExtender cal_chequedate;
+
     protected global::AjaxControlToolkit.CalendarExtender Cal_date;
+
+    protected global::AjaxControlToolkit.CalendarExtender cal_dddate;
+
+    protected global::AjaxControlToolkit.CalendarExtender cal_fromdate;
+
+    protected global::AjaxControlToolkit.CalendarExtender cal_todate;
 
     protected global::AjaxControlToolkit.CalendarExtender CalendarExtender10;
 
@@ -384,6 +416,8 @@ public partial class LetterDocumentInward {
 
     protected global::System.Web.UI.HtmlControls.HtmlGenericControl div_certificate_Grid1;
 
+    protected global::System.Web.UI.HtmlControls.HtmlGenericControl div_cheque;
+
     protected global::System.Web.UI.HtmlControls.HtmlGenericControl div_college;
 
     protected global::System.Web.UI.HtmlControls.HtmlGenericControl div_comp_cheque;
@@ -398,7 +432,13 @@ public partial class LetterDocumentInward {
 
     protected global::System.Web.UI.HtmlControls.HtmlGenericControl div_company;
 
+    protected global::System.Web.UI.HtmlControls.HtmlGenericControl div_dd;
+
+    protected global::System.Web.UI.HtmlControls.HtmlGenericControl div_dept;
+
     protected global::System.Web.UI.HtmlControls.HtmlGenericControl div_indi_payment;
+
+    protected global::System.Web.UI.HtmlControls.HtmlGenericControl div_indiv;
 
     protected global::System.Web.UI.HtmlControls.HtmlGenericControl div_indiv_dept;
 
@@ -438,7 +478,13 @@ public partial class LetterDocumentInward {
 
     protected global::System.Web.UI.HtmlControls.HtmlGenericControl div_stf_indi;
 
+    protected global::System.Web.UI.HtmlControls.HtmlGenericControl div_stud;
+
     protected global::System.Web.UI.HtmlControls.HtmlGenericControl div_stud_cheque;
+
+    protected global::System.Web.UI.HtmlControls.HtmlGenericControl div_stud_payment;
+
+    protected global::System.Web.UI.HtmlControls.HtmlGenericControl div_stud_save;
 
     protected global::System.Web.UI.HtmlControls.HtmlGenericControl div_student_dd;
 
@@ -449,6 +495,12 @@ public partial class LetterDocumentInward {
     protected global::System.Web.UI.WebControls.Button enqbtn;
 
     protected global::System.Web.UI.WebControls.FileUpload fileupload;
+
+    protected global::System.Web.UI.WebControls.FileUpload FileUpload1;
+
+    protected global::System.Web.UI.WebControls.FileUpload FileUpload2;
+
+    protected global::System.Web.UI.WebControls.FileUpload FileUpload3;
 
     protected global::System.Web.UI.WebControls.FileUpload FileUpload_ind;
 
@@ -736,11 +788,35 @@ public partial class LetterDocumentInward {
 
     protected global::AjaxControlToolkit.FilteredTextBoxExtender flt_phn;
 
+    protected global::AjaxControlToolkit.FilteredTextBoxExtender ftext_cc2;
+
+    protected global::AjaxControlToolkit.FilteredTextBoxExtender ftext_chequeamt;
+
+    protected global::AjaxControlToolkit.FilteredTextBoxExtender ftext_chequename;
+
+    protected global::AjaxControlToolkit.FilteredTextBoxExtender ftext_chequenumb;
+
+    protected global::AjaxControlToolkit.FilteredTextBoxExtender ftext_ddamt;
+
+    protected global::AjaxControlToolkit.FilteredTextBoxExtender ftext_ddname;
+
+    protected global::AjaxControlToolkit.FilteredTextBoxExtender ftext_ddno;
+
+    protected global::AjaxControlToolkit.FilteredTextBoxExtender ftext_indiv;
+
+    protected global::AjaxControlToolkit.FilteredTextBoxExtender ftext_indiv1;
+
+    protected global::AjaxControlToolkit.FilteredTextBoxExtender ftext_indiv_cc;
+
     protected global::AjaxControlToolkit.FilteredTextBoxExtender ftext_name;
 
     protected global::AjaxControlToolkit.FilteredTextBoxExtender ftext_rollno;
 
+    protected global::System.Web.UI.WebControls.GridView grid_lookup;
+
     protected global::System.Web.UI.WebControls.GridView Grid_others;
+
+    protected global::System.Web.UI.WebControls.GridView grid_report;
 
     protected global::System.Web.UI.WebControls.GridView grid_stude_attach;
 
@@ -771,6 +847,14 @@ public partial class LetterDocumentInward {
     protected global::System.Web.UI.WebControls.Label lbl_chargesstaff;
 
     protected global::System.Web.UI.WebControls.Label lbl_chargestud;
+
+    protected global::System.Web.UI.WebControls.Label lbl_chequeamt;
+
+    protected global::System.Web.UI.WebControls.Label lbl_chequedate;
+
+    protected global::System.Web.UI.WebControls.Label lbl_chequename;
+
+    protected global::System.Web.UI.WebControls.Label lbl_chequenumb;
 
     protected global::System.Web.UI.WebControls.Label lbl_chn_to;
 
@@ -854,6 +938,14 @@ public partial class LetterDocumentInward {
 
     protected global::System.Web.UI.WebControls.Label lbl_date;
 
+    protected global::System.Web.UI.WebControls.Label lbl_ddamt;
+
+    protected global::System.Web.UI.WebControls.Label lbl_dddate;
+
+    protected global::System.Web.UI.WebControls.Label lbl_ddname;
+
+    protected global::System.Web.UI.WebControls.Label lbl_ddno;
+
     protected global::System.Web.UI.WebControls.Label lbl_degree;
 
     protected global::System.Web.UI.WebControls.Label lbl_delivery;
@@ -873,6 +965,8 @@ public partial class LetterDocumentInward {
     protected global::System.Web.UI.WebControls.Label lbl_fname;
 
     protected global::System.Web.UI.WebControls.Label lbl_from;
+
+    protected global::System.Web.UI.WebControls.Label lbl_fromdate;
 
     protected global::System.Web.UI.WebControls.Label lbl_ind_add;
 
@@ -935,6 +1029,10 @@ public partial class LetterDocumentInward {
     protected global::System.Web.UI.WebControls.Label lbl_indi_chqname;
 
     protected global::System.Web.UI.WebControls.Label lbl_indi_chqno;
+
+    protected global::System.Web.UI.WebControls.Label lbl_indiv;
+
+    protected global::System.Web.UI.WebControls.Label lbl_indiv_cc;
 
     protected global::System.Web.UI.WebControls.Label lbl_mag_pin;
 
@@ -1194,6 +1292,8 @@ public partial class LetterDocumentInward {
 
     protected global::System.Web.UI.WebControls.Label lbl_to;
 
+    protected global::System.Web.UI.WebControls.Label lbl_todate;
+
     protected global::System.Web.UI.WebControls.Label lblaccid;
 
     protected global::System.Web.UI.WebControls.Label lblalerterr;
@@ -1204,13 +1304,19 @@ public partial class LetterDocumentInward {
 
     protected global::System.Web.UI.WebControls.Label lbltype;
 
+    protected global::System.Web.UI.WebControls.Label lblvalidation1;
+
     protected global::System.Web.UI.WebControls.Label lstrcpt;
 
     protected global::System.Web.UI.WebControls.Button others_addrow;
 
     protected global::System.Web.UI.HtmlControls.HtmlGenericControl panel_erroralert1;
 
+    protected global::System.Web.UI.WebControls.Panel Panellookup1;
+
     protected global::System.Web.UI.HtmlControls.HtmlGenericControl pnl2;
+
+    protected global::System.Web.UI.HtmlControls.HtmlGenericControl popwindow1;
 
     protected global::System.Web.UI.HtmlControls.HtmlGenericControl print;
 
@@ -1260,11 +1366,31 @@ public partial class LetterDocumentInward {
 
     protected global::System.Web.UI.WebControls.RadioButton rdo_stud_cheque;
 
+    protected global::System.Web.UI.ScriptManager ScriptManager1;
+
+    protected global::System.Web.UI.HtmlControls.HtmlGenericControl spread;
+
     protected global::System.Web.UI.WebControls.Button staff_addrow;
 
     protected global::System.Web.UI.WebControls.GridView staffupload_Grid;
 
     protected global::System.Web.UI.HtmlControls.HtmlGenericControl studgrid;
+
+    protected global::System.Web.UI.HtmlControls.HtmlTableCell td_comp;
+
+    protected global::System.Web.UI.HtmlControls.HtmlTableCell td_entryReport;
+
+    protected global::System.Web.UI.HtmlControls.HtmlTableCell td_indi;
+
+    protected global::System.Web.UI.HtmlControls.HtmlTableCell td_mag;
+
+    protected global::System.Web.UI.HtmlControls.HtmlTableCell td_othr;
+
+    protected global::System.Web.UI.HtmlControls.HtmlTableCell td_par;
+
+    protected global::System.Web.UI.HtmlControls.HtmlTableCell td_staff;
+
+    protected global::System.Web.UI.HtmlControls.HtmlTableCell td_stud;
 
     protected global::System.Web.UI.WebControls.TextBox ttx_refno;
 
@@ -1286,6 +1412,8 @@ public partial class LetterDocumentInward {
 
     protected global::System.Web.UI.WebControls.TextBox txt_cc1;
 
+    protected global::System.Web.UI.WebControls.TextBox txt_cc2;
+
     protected global::System.Web.UI.WebControls.TextBox txt_chargecomp;
 
     protected global::System.Web.UI.WebControls.TextBox txt_chargesindi;
@@ -1295,6 +1423,14 @@ public partial class LetterDocumentInward {
     protected global::System.Web.UI.WebControls.TextBox txt_chargesstaff;
 
     protected global::System.Web.UI.WebControls.TextBox txt_chargestud;
+
+    protected global::System.Web.UI.WebControls.TextBox txt_chequeamt;
+
+    protected global::System.Web.UI.WebControls.TextBox txt_chequedate;
+
+    protected global::System.Web.UI.WebControls.TextBox txt_chequename;
+
+    protected global::System.Web.UI.WebControls.TextBox txt_chequenumb;
 
     protected global::System.Web.UI.WebControls.TextBox txt_city;
 
@@ -1360,6 +1496,14 @@ public partial class LetterDocumentInward {
 
     protected global::System.Web.UI.WebControls.TextBox txt_date;
 
+    protected global::System.Web.UI.WebControls.TextBox txt_ddamt;
+
+    protected global::System.Web.UI.WebControls.TextBox txt_dddate;
+
+    protected global::System.Web.UI.WebControls.TextBox txt_ddname;
+
+    protected global::System.Web.UI.WebControls.TextBox txt_ddno;
+
     protected global::System.Web.UI.WebControls.TextBox txt_degree;
 
     protected global::System.Web.UI.WebControls.TextBox txt_deliv;
@@ -1379,6 +1523,8 @@ public partial class LetterDocumentInward {
     protected global::System.Web.UI.WebControls.TextBox txt_docpriv;
 
     protected global::System.Web.UI.WebControls.TextBox txt_fname;
+
+    protected global::System.Web.UI.WebControls.TextBox txt_fromdate;
 
     protected global::System.Web.UI.WebControls.TextBox txt_ind_add;
 
@@ -1437,6 +1583,12 @@ public partial class LetterDocumentInward {
     protected global::System.Web.UI.WebControls.TextBox txt_indi_chqname;
 
     protected global::System.Web.UI.WebControls.TextBox txt_indi_chqno;
+
+    protected global::System.Web.UI.WebControls.TextBox txt_indiv;
+
+    protected global::System.Web.UI.WebControls.TextBox txt_indiv1;
+
+    protected global::System.Web.UI.WebControls.TextBox txt_indiv_cc;
 
     protected global::System.Web.UI.WebControls.TextBox txt_magz_add;
 
@@ -1680,6 +1832,8 @@ public partial class LetterDocumentInward {
 
     protected global::System.Web.UI.WebControls.TextBox txt_to1;
 
+    protected global::System.Web.UI.WebControls.TextBox txt_todate;
+
     protected global::System.Web.UI.WebControls.TextBox txtexcelname;
 
     protected global::System.Web.UI.UpdatePanel UpdatePanel1;
@@ -1687,5 +1841,9 @@ public partial class LetterDocumentInward {
     protected global::System.Web.UI.UpdatePanel UpdatePanel4;
 
     protected global::System.Web.UI.UpdatePanel UpdatePanel5;
+
+    protected global::System.Web.UI.UpdatePanel UpdatePanel8;
+
+    protected global::System.Web.UI.UpdatePanel Updp_fromdate;
 
 }
