@@ -603,7 +603,7 @@ private System.Web.UI.WebControls.TemplateField __BuildControl__control11() {
 
 #line default
 #line hidden
-    System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+    System.Web.UI.IParserAccessor __parser = (@__ctrl as System.Web.UI.IParserAccessor);
     
     #line 195 "officemod_letterdocumentinward.aspx"
     System.Web.UI.CompiledBindableTemplateBuilder __bindableTemplate1 = new System.Web.UI.CompiledBindableTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control12), null);
@@ -789,7 +789,7 @@ private System.Web.UI.WebControls.TemplateField __BuildControl__control14() {
 
 #line default
 #line hidden
-    System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+    System.Web.UI.IParserAccessor __parser = (@__ctrl as System.Web.UI.IParserAccessor);
     
     #line 202 "officemod_letterdocumentinward.aspx"
     System.Web.UI.CompiledBindableTemplateBuilder __bindableTemplate1 = new System.Web.UI.CompiledBindableTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control15), null);
