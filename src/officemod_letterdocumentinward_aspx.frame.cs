@@ -332,7 +332,7 @@ namespace ASP {
             @__ctrl.HeaderStyle.ForeColor = System.Drawing.Color.White;
             @__ctrl.HeaderStyle.BackColor = System.Drawing.Color.Brown;
             this.__BuildControl__control3(@__ctrl.Columns);
-            @__ctrl.RowCommand += new System.Web.UI.WebControls.GridViewCommandEventHandler(this.grid_lookup_RowCommand);
+            @__ctrl.SelectedIndexChanged += new System.EventHandler(this.grid_lookup_SelectedIndexChanged);
             return @__ctrl;
         }
         

@@ -36,7 +36,7 @@ public partial class LetterDocumentInward : System.Web.UI.Page
     {
     }
 
-    protected void grid_lookup_RowCommand(object sender, System.Web.UI.WebControls.GridViewCommandEventArgs e)
+    protected void grid_lookup_SelectedIndexChanged(object sender, EventArgs e)
     {
     }
 
