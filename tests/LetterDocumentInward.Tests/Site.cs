@@ -139,6 +139,18 @@ public sealed class Browser
     public string Post(string button, IDictionary<string, string> values = null, string eventTarget = null,
         IDictionary<string, byte[]> files = null)
     {
+        return Submit(button, values, eventTarget == null ? "" : Name(eventTarget), "", files);
+    }
+
+    // Posts the form back for a __doPostBack(target, argument) of the page.
+    public string PostEvent(string target, string argument)
+    {
+        return Submit(null, null, target, argument, null);
+    }
+
+    private string Submit(string button, IDictionary<string, string> values, string target, string argument,
+        IDictionary<string, byte[]> files)
+    {
         var fields = new List<KeyValuePair<string, string>>();
         foreach (Match m in Regex.Matches(Html, "<input[^>]*>"))
         {
@@ -163,8 +175,9 @@ public sealed class Browser
                 if (pair.Value != null) fields.Add(new KeyValuePair<string, string>(name, pair.Value));
             }
         if (button != null) fields.Add(new KeyValuePair<string, string>(Name(button), "x"));
-        fields.RemoveAll(f => f.Key == "__EVENTTARGET");
-        fields.Add(new KeyValuePair<string, string>("__EVENTTARGET", eventTarget == null ? "" : Name(eventTarget)));
+        fields.RemoveAll(f => f.Key == "__EVENTTARGET" || f.Key == "__EVENTARGUMENT");
+        fields.Add(new KeyValuePair<string, string>("__EVENTTARGET", target));
+        fields.Add(new KeyValuePair<string, string>("__EVENTARGUMENT", argument));
         var form = new MultipartFormDataContent();
         foreach (var f in fields) form.Add(new StringContent(f.Value), f.Key);
         if (files != null)
