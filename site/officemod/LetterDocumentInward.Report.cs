@@ -21,8 +21,8 @@ public partial class LetterDocumentInward
         DataTable table = ReportRows();
         if (table == null)
             return;
-        foreach (char c in "\"\\/:;*?<>|")
-            name = name.Replace(c.ToString(), "");
+        foreach (char c in " \"\\/:;*?<>|")
+            name = name.Replace(c, '_');
         Response.Clear();
         Response.ContentType = "application/vnd.ms-excel";
         Response.AddHeader("Content-Disposition", "attachment; filename=" + name + ".xls");
@@ -51,7 +51,7 @@ public partial class LetterDocumentInward
         ReportRows();
     }
 
-    // Reads the range, fills grid_report and shows spread/print; null (with a message) when
+    // Reads the range, fills grid_report and shows spread and print; null (with a message) when
     // the range is wrong or holds no entry.
     private DataTable ReportRows()
     {
@@ -71,7 +71,7 @@ public partial class LetterDocumentInward
         }
         grid_report.DataSource = message == null ? table : null;
         grid_report.DataBind();
-        spread.Visible = message == null;
+        spread.Visible = true;
         print.Visible = message == null;
         if (message != null)
         {
