@@ -50,18 +50,6 @@ public partial class LetterDocumentInward
         return new EntryPay { Tick = tick, Cheque = cheque, Dd = dd, ChequeBoxes = chequeBoxes, DdBoxes = ddBoxes, Bank = bank, Branch = branch };
     }
 
-    // A control no piece names yet (its name is this page's guess), looked up by ID inside the form.
-    private static T EntryFind<T>(Control root, string id) where T : Control
-    {
-        if (root == null) return null;
-        foreach (Control c in root.Controls)
-        {
-            T found = c.ID == id ? c as T : EntryFind<T>(c, id);
-            if (found != null) return found;
-        }
-        return null;
-    }
-
     private EntryForm EntryFormOf(string kind)
     {
         switch (kind)
@@ -79,8 +67,8 @@ public partial class LetterDocumentInward
                     Ref = new Control[] { ttx_refno, txt_stud_ref }, Charges = new Control[] { txt_chargestud, txt_stud_charges },
                     Pays = new[] {
                         EntryPayOf(cb_paymentstud, rdo_cheque, rdo_dd,
-                            new[] { txt_chequename, txt_chequenumb, EntryFind<TextBox>(div_stud, "txt_chequedate"), txt_chequeamt },
-                            new[] { txt_ddname, txt_ddno, EntryFind<TextBox>(div_stud, "txt_dddate"), txt_ddamt }, txt_bankbranch, ddl_stud_bank),
+                            new[] { txt_chequename, txt_chequenumb, txt_chequedate, txt_chequeamt },
+                            new[] { txt_ddname, txt_ddno, txt_dddate, txt_ddamt }, txt_bankbranch, ddl_stud_bank),
                         EntryPayOf(chk_stud_charges, rdo_stud_cheque, rdo_stud_chedd,
                             new[] { txt_stud_chqname, txt_stud_chqno, txt_stud_chqdate, txt_stud_chqamt },
                             new[] { txt_studddname, txt_studddno, txt_stud_dddate, txt_stud_ddamt }, txt_stud_bankbranch, ddl_bank_stud, txt_bank_student) },
@@ -89,8 +77,8 @@ public partial class LetterDocumentInward
             case "Staff":
                 return new EntryForm
                 {
-                    Kind = kind, Who = "Staff Name", WhoAt = 1, Div = div_staff, In = rb_stf_in, Date = EntryFind<TextBox>(div_staff, "txt_stf_date"),
-                    Time = new[] { EntryFind<DropDownList>(div_staff, "ddl_stf_hr"), EntryFind<DropDownList>(div_staff, "ddl_stf_min"), null, EntryFind<DropDownList>(div_staff, "ddl_stf_am") },
+                    Kind = kind, Who = "Staff Name", WhoAt = 1, Div = div_staff, In = rb_stf_in, Date = txt_stfdate,
+                    Time = new[] { ddl_stfhr, ddl_stfmin, null, ddl_stfam },
                     From = EntryFrom(txt_stf_code, txt_name1, null, txt_desigtn, txt_stf_add, txt_stf_str, txt_stf_city, txt_stf_pin, txt_stf_state, txt_stf_country, txt_stf_ph, txt_stf_mail),
                     To = new[] { cb_stf_dept, cb_stf_indi },
                     ToBoxes = new[] { new[] { txt_stf_depto, txt_stf_depto1, txt_stf_cc, txt_stf_cc1 }, new[] { txt_stf_indito, txt_stf_indito1, txt_stf_indicc, txt_stf_indicc1 } },
@@ -104,8 +92,8 @@ public partial class LetterDocumentInward
             case "Parent":
                 return new EntryForm
                 {
-                    Kind = kind, Who = "Parent Name", WhoAt = 1, Div = div_parent, In = rb_par_in, Date = EntryFind<TextBox>(div_parent, "txt_par_date"),
-                    Time = new[] { EntryFind<DropDownList>(div_parent, "ddl_par_hr"), EntryFind<DropDownList>(div_parent, "ddl_par_min"), null, EntryFind<DropDownList>(div_parent, "ddl_par_am") },
+                    Kind = kind, Who = "Parent Name", WhoAt = 1, Div = div_parent, In = rb_par_in, Date = txt_pardate,
+                    Time = new[] { ddl_parhr, ddl_parmin, null, ddl_param },
                     From = EntryFrom(txt_rollno, txt_fname, txt_studname, null, txt_addr, txt_street2, txt_par_city, txt_par_pin, txt_par_state, txt_par_country, new Control[] { txt_mob, txt_par_phno }, txt_par_mail),
                     To = new[] { cb_par_dept, cb_par_indi, cb_par_stud },
                     ToBoxes = new[] { new[] { txt_par_depto, txt_par_depto1, txt_par_cc, txt_par_cc1 }, new[] { txt_par_indi, txt_par_indi1, txt_par_cc2, txt_par_cc3 },
@@ -120,7 +108,7 @@ public partial class LetterDocumentInward
             case "Company":
                 return new EntryForm
                 {
-                    Kind = kind, Who = "Company Name", WhoAt = 1, Div = div_company, In = rb_comp_in, Date = EntryFind<TextBox>(div_company, "txt_com_date"),
+                    Kind = kind, Who = "Company Name", WhoAt = 1, Div = div_company, In = rb_comp_in, Date = txt_com_date,
                     Time = new[] { ddl_comhr, ddl_commi, null, ddl_comam },
                     From = EntryFrom(null, txt_cname, txt_pername, txt_des, txt_com_add, txt_com_str, txt_com_city, txt_com_pin, txt_com_state, txt_com_county, txt_com_ph, txt_com_mail),
                     To = new[] { cb_com_dept, cb_com_indi },
@@ -144,7 +132,7 @@ public partial class LetterDocumentInward
                     Ref = new Control[] { txt_ind_refno }, Charges = new Control[] { txt_chargesindi },
                     Pays = new[] { EntryPayOf(cb_paymentindi, rdb_indi_cheque, rdb_indi_dd,
                         new[] { txt_indi_chqname, txt_indi_chqno, txt_indi_chqdate, txt_indi_chqamt },
-                        new[] { txt_comddname, txt_indiddno, EntryFind<TextBox>(div_individu, "txt_indi_dddate"), txt_indi_dd_amt }, txt_indi_bankbranch, dd_indi_bank) },
+                        new[] { txt_comddname, txt_indiddno, txt_indi_dddate, txt_indi_dd_amt }, txt_indi_bankbranch, dd_indi_bank) },
                     Files = new[] { FileUpload_ind }
                 };
             case "Magazine":
@@ -158,16 +146,16 @@ public partial class LetterDocumentInward
                     Subject = txt_magz_sub, Doc = new Control[] { ddl_magz_doc, txt_magz_doc }, Delivery = new Control[] { ddl_magz_delivry, txt_magz_deliv1 },
                     Ref = new Control[] { txt_magz_refno }, Charges = new Control[] { TextBox1 },
                     Pays = new[] { EntryPayOf(cb_paymentmag, rdb_mag_chwque, rdb_mag_dd,
-                        new[] { txt_magchqname, txt_magchno, EntryFind<TextBox>(div_magazine, "txt_magchqdate"), txt_mag_chqamt },
-                        new[] { txt_magddname, txt_magddno, EntryFind<TextBox>(div_magazine, "txt_magdddate"), txt_magddamt },
-                        EntryFind<TextBox>(div_magazine, "txt_mag_bankbranch"), EntryFind<DropDownList>(div_magazine, "ddl_mag_bank")) },
+                        new[] { txt_magchqname, txt_magchno, txt_mag_chqdate, txt_mag_chqamt },
+                        new[] { txt_magddname, txt_magddno, txt_mag_dddate, txt_magddamt },
+                        txt_mag_bankbranch, ddl_mag_bank) },
                     Files = new[] { FileUpload_magz }
                 };
             default:
                 return new EntryForm
                 {
-                    Kind = "Others", Who = "Name", WhoAt = 1, Div = div_others, In = rb_othr_in, Date = EntryFind<TextBox>(div_others, "txt_othrdate"),
-                    Time = new[] { EntryFind<DropDownList>(div_others, "ddl_othrhr"), EntryFind<DropDownList>(div_others, "ddl_othrmin"), null, EntryFind<DropDownList>(div_others, "ddl_othram") },
+                    Kind = "Others", Who = "Name", WhoAt = 1, Div = div_others, In = rb_othr_in, Date = txt_othrdate,
+                    Time = new[] { ddl_othrhr, ddl_othrmin, null, ddl_othram },
                     From = EntryFrom(null, txt_othr_name, txt_othr_pname, null, txt_othr_add, txt_othr_str, txt_othr_city, txt_othr_pin, txt_othr_state, txt_othr_county, txt_othr_ph, txt_othr_mail),
                     To = new[] { cb_othr_dept, cb_othr_indi },
                     ToBoxes = new[] { new[] { txt_othr_depto, txt_othr_depto1, txt_othr_cc, txt_othr_cc1 }, new[] { txt_othr_indi, txt_othr_indi1, txt_othr_cc2, txt_othr_cc3 } },
