@@ -10,11 +10,11 @@ using System.Web.UI.WebControls;
 // First load (lists, times, dates), the look-up page methods and the sender details, date checks.
 public partial class LetterDocumentInward : System.Web.UI.Page
 {
-    private const string StudentSql = "SELECT roll_no AS RollNo, reg_no AS RegNo, stud_name AS Name, batch_year AS Batchyear, "
+    private const string StudentSql = "SELECT roll_no AS Rollno, reg_no AS Regno, stud_name AS Name, batch_year AS Batchyear, "
         + "degree AS Degree, department AS Department, section AS section, semester AS Semester, stud_type AS StudentType, "
         + "address AS Address, street AS Street, city AS City, pincode AS Pin, state AS State, country AS Country, "
         + "phone AS Phone, email AS MailId FROM student WHERE ";
-    private const string ParentSql = "SELECT roll_no AS RollNo, reg_no AS RegNo, stud_name AS Name, parent_name AS Parent, "
+    private const string ParentSql = "SELECT roll_no AS Rollno, reg_no AS Regno, stud_name AS Name, parent_name AS Parent, "
         + "parent_mobile AS Mob, parent_address AS Address, parent_street AS Street, parent_city AS City, "
         + "parent_pincode AS Pin, parent_state AS State, parent_country AS Country, parent_phone AS Phone, "
         + "parent_email AS MailId FROM student WHERE ";
@@ -185,14 +185,15 @@ public partial class LetterDocumentInward : System.Web.UI.Page
         return values;
     }
 
-    // One object of named values (the page script reads Employees[0].Name ...); clr "1" when nothing matches.
+    // The first row as one object of named values (the page script reads Employees[0].Name ...); none when nothing matches.
     private static object[] Details(string sql, params string[] keys)
     {
         DataTable table = ErpData.Select(sql, Array.ConvertAll(keys, key => (object)(key ?? "").Trim()));
+        if (table.Rows.Count == 0)
+            return new object[0];
         Dictionary<string, string> details = new Dictionary<string, string>();
         foreach (DataColumn column in table.Columns)
-            details[column.ColumnName] = table.Rows.Count > 0 ? Convert.ToString(table.Rows[0][column]) : "";
-        details["clr"] = table.Rows.Count > 0 ? "0" : "1";
+            details[column.ColumnName] = Convert.ToString(table.Rows[0][column]);
         return new object[] { details };
     }
 
@@ -298,60 +299,57 @@ public partial class LetterDocumentInward : System.Web.UI.Page
         return Lookup(States, prefixText, count);
     }
 
+    // The student of a roll no, reg no or name (the page script's student details).
     [WebMethod]
     public static object[] GetStudentDetails(string rollno)
     {
-        return Details(StudentSql + "roll_no = @p0 COLLATE NOCASE", rollno);
+        return Details(StudentSql + "roll_no = @p0 COLLATE NOCASE OR reg_no = @p0 COLLATE NOCASE OR stud_name = @p0 COLLATE NOCASE "
+            + "ORDER BY is_current DESC, roll_no", rollno);
     }
 
+    // The parent of a student by roll no or student's name, or by the parent's name or mobile.
     [WebMethod]
-    public static object[] GetStudentByReg(string regno)
+    public static object[] GetParentDetails(string key)
     {
-        return Details(StudentSql + "reg_no = @p0 COLLATE NOCASE", regno);
+        return Details(ParentSql + "roll_no = @p0 COLLATE NOCASE OR stud_name = @p0 COLLATE NOCASE OR parent_name = @p0 COLLATE NOCASE "
+            + "OR parent_mobile = @p0 ORDER BY is_current DESC, roll_no", key);
     }
 
     [WebMethod]
-    public static object[] GetStudentByName(string name)
-    {
-        return Details(StudentSql + "stud_name = @p0 COLLATE NOCASE ORDER BY is_current DESC, roll_no", name);
-    }
-
-    [WebMethod]
-    public static object[] GetParentDetails(string rollno)
-    {
-        return Details(ParentSql + "roll_no = @p0 COLLATE NOCASE", rollno);
-    }
-
-    [WebMethod]
-    public static object[] GetParentByStudent(string name)
-    {
-        return Details(ParentSql + "stud_name = @p0 COLLATE NOCASE ORDER BY is_current DESC, roll_no", name);
-    }
-
-    [WebMethod]
-    public static object[] GetParentByName(string parent)
-    {
-        return Details(ParentSql + "parent_name = @p0 COLLATE NOCASE ORDER BY is_current DESC, roll_no", parent);
-    }
-
-    [WebMethod]
-    public static object[] GetParentByMobile(string mobile)
-    {
-        return Details(ParentSql + "parent_mobile = @p0 ORDER BY is_current DESC, roll_no", mobile);
-    }
-
-    [WebMethod]
-    public static object[] GetStaffDetails(string staff)
+    public static object[] GetStaffDetails(string key)
     {
         return Details("SELECT staff_code AS Code, staff_name AS Name, department AS Department, designation AS Designation, "
             + "staff_type AS StaffType, address AS Address, street AS Street, city AS City, pincode AS Pin, state AS State, "
             + "country AS Country, phone AS Phone, email AS MailId FROM staff "
-            + "WHERE staff_code = @p0 COLLATE NOCASE OR staff_name = @p0 COLLATE NOCASE", staff);
+            + "WHERE staff_code = @p0 COLLATE NOCASE OR staff_name = @p0 COLLATE NOCASE", key);
+    }
+
+    [WebMethod]
+    public static object[] GetCompanyDetails(string key)
+    {
+        return SenderDetails("Company", key);
+    }
+
+    [WebMethod]
+    public static object[] GetIndividualDetails(string key)
+    {
+        return SenderDetails("Individual", key);
+    }
+
+    [WebMethod]
+    public static object[] GetMagazineDetails(string key)
+    {
+        return SenderDetails("Magazine", key);
+    }
+
+    [WebMethod]
+    public static object[] GetOtherDetails(string key)
+    {
+        return SenderDetails("Others", key);
     }
 
     // The latest sender of that kind (Company, Individual, Magazine, Others) with that name.
-    [WebMethod]
-    public static object[] GetSenderDetails(string kind, string name)
+    private static object[] SenderDetails(string kind, string name)
     {
         return Details("SELECT from_name AS Name, contact_person AS Per_Name, designation AS Designation, address AS Address, "
             + "street AS Street, city AS City, pincode AS Pin, state AS State, country AS Country, phone AS Phone, "

@@ -36,14 +36,23 @@ public class PageMethodTests
     }
 
     [Fact]
-    public void StudentDetailsOfARollNoAndClearForAnUnknownOne()
+    public void StudentDetailsByRollNoOrRegNoAndNoneForAnUnknownOne()
     {
         var known = (Dictionary<string, object>)((object[])site.PageMethod("GetStudentDetails", new { rollno = "23CS002" }))[0];
         Assert.Equal("Divya Lakshmi", known["Name"]);
         Assert.Equal("2023", known["Batchyear"]);
-        Assert.Equal("0", known["clr"]);
-        var unknown = (Dictionary<string, object>)((object[])site.PageMethod("GetStudentDetails", new { rollno = "NOPE" }))[0];
-        Assert.Equal("", unknown["Name"]);
-        Assert.Equal("1", unknown["clr"]);
+        var byReg = (Dictionary<string, object>)((object[])site.PageMethod("GetStudentDetails", new { rollno = "1913301" }))[0];
+        Assert.Equal("19PH001", byReg["Rollno"]);
+        Assert.Empty((object[])site.PageMethod("GetStudentDetails", new { rollno = "NOPE" }));
+    }
+
+    [Fact]
+    public void SenderDetailsOfTheLatestEntryOfThatKind()
+    {
+        var parent = (Dictionary<string, object>)((object[])site.PageMethod("GetParentDetails", new { key = "9876510004" }))[0];
+        Assert.Equal("Abdul Rahman", parent["Parent"]);
+        var company = (Dictionary<string, object>)((object[])site.PageMethod("GetCompanyDetails", new { key = "global books distributors" }))[0];
+        Assert.Equal("Sunil Mehta", company["Per_Name"]);
+        Assert.Empty((object[])site.PageMethod("GetIndividualDetails", new { key = "Global Books Distributors" }));
     }
 }
