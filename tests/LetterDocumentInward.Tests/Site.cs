@@ -192,3 +192,20 @@ public sealed class Browser
         return m.Success ? m.Groups[1].Value : null;
     }
 }
+
+public static class SiteData
+{
+    // The rows of a select on the site's database.
+    public static System.Data.DataTable Rows(this Site site, string sql, params object[] args)
+    {
+        using (var con = new Mono.Data.Sqlite.SqliteConnection("Data Source=" + site.Database))
+        {
+            con.Open();
+            var cmd = new Mono.Data.Sqlite.SqliteCommand(sql, con);
+            for (int i = 0; i < args.Length; i++) cmd.Parameters.AddWithValue("@p" + i, args[i]);
+            var table = new System.Data.DataTable();
+            new Mono.Data.Sqlite.SqliteDataAdapter(cmd).Fill(table);
+            return table;
+        }
+    }
+}
