@@ -4,7 +4,8 @@
 The compiled page reads its literal markup and script with CreateResourceBasedLiteralControl and
 WriteUTF8ResourceString (offset, size); Mono finds those bytes in the assembly's Win32 resource of
 type 0x65, language 0. The text source holds one piece per '#@ piece OFFSET SIZE' line, its text on
-the lines that follow. Each piece is written at its offset, padded with spaces to its size; the
+the lines that follow. Each piece is written at its offset, padded with spaces to its size at its
+last line break (a piece may end inside a string that the render method goes on writing); the
 bytes between pieces are spaces. A piece longer than its size fails the build.
 usage: stringresource.py SOURCE OUTPUT.res
 """
@@ -28,7 +29,8 @@ def main(source, output):
             errors.append(f'{source}: piece {offset} holds {len(raw)} bytes, more than its size {size}')
         if len(data) < offset + size:
             data.extend(b' ' * (offset + size - len(data)))
-        data[offset:offset + size] = raw[:size].ljust(size, b' ')
+        at = raw.rfind(b'\n') if b'\n' in raw else len(raw)
+        data[offset:offset + size] = (raw[:at] + b' ' * (size - len(raw)) + raw[at:])[:size]
     if errors:
         sys.exit('\n'.join(errors))
     with open(output, 'wb') as f:

@@ -20,10 +20,11 @@ public sealed class Chrome : IDisposable
         Driver.Navigate().GoToUrl(url);
     }
 
-    // The script errors that the console has shown since the last call.
+    // The errors that the console has shown since the last call (the site has no favicon).
     public string[] Errors()
     {
-        return Driver.Manage().Logs.GetLog(LogType.Browser).Where(e => e.Level == LogLevel.Severe).Select(e => e.Message).ToArray();
+        return Driver.Manage().Logs.GetLog(LogType.Browser).Where(e => e.Level == LogLevel.Severe && !e.Message.Contains("favicon.ico"))
+            .Select(e => e.Message).ToArray();
     }
 
     public IWebElement Element(string id)

@@ -1,0 +1,109 @@
+using System;
+using System.Linq;
+using System.Threading;
+using OpenQA.Selenium;
+using Xunit;
+
+// The page in headless Chromium: its script (tabs, validation, clear) and the extenders' behaviours.
+[Collection("site")]
+public class BrowserTests
+{
+    private readonly Site site;
+    public BrowserTests(Site site) { this.site = site; }
+
+    private static readonly string[][] Tabs = {
+        new[] { "td_stud", "div_stud", "btnstud_save", "btnstud_clear", "txt_subject" },
+        new[] { "td_staff", "div_staff", "btnstaff_save", "btnstaff_clear", "txt_stf_subj" },
+        new[] { "td_par", "div_parent", "btnparent_save", "btnparentclear", "txt_par_sub" },
+        new[] { "td_comp", "div_company", "btncompany_save", "btncompany_clear", "txt_com_sub" },
+        new[] { "td_indi", "div_individu", "btnindi_save", "btnindi_clear", "txt_ind_sub" },
+        new[] { "td_mag", "div_magazine", "btnmag_save", "btnmag_clear", "txt_magz_sub" },
+        new[] { "td_othr", "div_others", "btnother_save", "btnother_clear", "txt_othr_sub" } };
+
+    private static void Wait(Func<bool> done)
+    {
+        for (int i = 0; i < 50 && !done(); i++) Thread.Sleep(100);
+    }
+
+    [Fact]
+    public void LoadsWithoutScriptErrorsAndEachTabShowsOnlyItsForm()
+    {
+        using (var chrome = new Chrome(site.Url))
+        {
+            Assert.Empty(chrome.Errors());
+            foreach (var tab in Tabs)
+            {
+                chrome.Element(tab[0]).Click();
+                foreach (var other in Tabs)
+                    Assert.True(chrome.Element(other[1]).Displayed == (other == tab), tab[0] + " shows " + other[1] + ": " + chrome.Element(other[1]).Displayed);
+            }
+            chrome.Element("td_entryReport").Click();
+            Assert.True(chrome.Element("txt_fromdate").Displayed);
+            Assert.All(Tabs, t => Assert.False(chrome.Element(t[1]).Displayed));
+            Assert.Empty(chrome.Errors());
+        }
+    }
+
+    [Fact]
+    public void SaveOnAnEmptyFormMarksTheRequiredFieldsAndDoesNotPostAndClearEmptiesIt()
+    {
+        using (var chrome = new Chrome(site.Url))
+        {
+            foreach (var tab in Tabs)
+            {
+                chrome.Element(tab[0]).Click();
+                chrome.Run("window.stillHere = true;");
+                chrome.Element(tab[2]).Click();
+                Thread.Sleep(300);
+                Assert.True((bool)chrome.Run("return window.stillHere === true;"), tab[2] + " posted an empty form");
+                Assert.Contains("red", chrome.Element(tab[4]).GetAttribute("style").ToLower());
+                chrome.Element(tab[4]).SendKeys("typed subject");
+                chrome.Element(tab[3]).Click();
+                Wait(() => chrome.Run("return window.stillHere;") == null);
+                Assert.Equal("", chrome.Element(tab[4]).GetAttribute("value"));
+            }
+            Assert.Empty(chrome.Errors());
+        }
+    }
+
+    [Fact]
+    public void NumbersOnlyBoxDropsLetters()
+    {
+        using (var chrome = new Chrome(site.Url))
+        {
+            var pin = chrome.Element("txt_ind_pin");
+            chrome.Element("td_indi").Click();
+            pin.SendKeys("64ab10x1");
+            Assert.Equal("64101", pin.GetAttribute("value"));
+        }
+    }
+
+    [Fact]
+    public void DepartmentBoxListsTheMatchingDepartmentsAndAPickFillsIt()
+    {
+        using (var chrome = new Chrome(site.Url))
+        {
+            var box = chrome.Element("txt_dept_to");
+            box.SendKeys("Co");
+            IWebElement[] items = null;
+            Wait(() => (items = chrome.Driver.FindElements(By.CssSelector("ul.autocomplete_completionListElement li")).Where(li => li.Displayed).ToArray()).Length > 0);
+            Assert.Equal(new[] { "Commerce", "Computer Science" }, items.Select(li => li.Text).ToArray());
+            items[1].Click();
+            Assert.Equal("Computer Science", box.GetAttribute("value"));
+        }
+    }
+
+    [Fact]
+    public void DateBoxOpensTheCalendarAndAPickedDayIsWrittenAsDayMonthYear()
+    {
+        using (var chrome = new Chrome(site.Url))
+        {
+            chrome.Element("td_entryReport").Click();
+            var box = chrome.Element("txt_fromdate");
+            box.Click();
+            var day = chrome.Driver.FindElements(By.CssSelector("a[data-day='15']")).First(a => a.Displayed);
+            day.Click();
+            Assert.Equal("15/" + DateTime.Today.ToString("MM/yyyy"), box.GetAttribute("value"));
+        }
+    }
+}
