@@ -67,6 +67,25 @@ public class BrowserTests
     }
 
     [Fact]
+    public void PageScriptFillsTheStaffAndParentDetails()
+    {
+        using (var chrome = new Chrome(site.Url))
+        {
+            chrome.Element("td_staff").Click();
+            chrome.Element("txt_name1").SendKeys("Suresh Babu");
+            chrome.Element("txt_stf_subj").Click();
+            Wait(() => chrome.Element("txt_desigtn").GetAttribute("value") != "");
+            Assert.Equal("Office Superintendent", chrome.Element("txt_desigtn").GetAttribute("value"));
+            chrome.Element("td_par").Click();
+            chrome.Element("txt_mob").SendKeys("9876510003");
+            chrome.Element("txt_par_sub").Click();
+            Wait(() => chrome.Element("txt_fname").GetAttribute("value") != "");
+            Assert.Equal("Raman V", chrome.Element("txt_fname").GetAttribute("value"));
+            Assert.Empty(chrome.Errors());
+        }
+    }
+
+    [Fact]
     public void NumbersOnlyBoxDropsLetters()
     {
         using (var chrome = new Chrome(site.Url))

@@ -70,6 +70,16 @@ public class EntryTests
     }
 
     [Fact]
+    public void AlertPopupClosesOnItsButton()
+    {
+        var page = site.Open();
+        page.Post("btncompany_save", Form("txt_cname", "", "txt_com_sub", "no sender"));
+        Assert.Contains("Enter Company Name", page.Html);
+        page.Post("btnerrclose");
+        Assert.DoesNotMatch("id=\"[^\"]*imgdiv2\"", page.Html);
+    }
+
+    [Fact]
     public void PaymentWithoutItsNumberStoresNothing()
     {
         var page = site.Open();
