@@ -71,7 +71,7 @@ public partial class LetterDocumentInward
         }
         grid_report.DataSource = message == null ? table : null;
         grid_report.DataBind();
-        spread.Visible = true;
+        Display(spread.Style, true);
         print.Visible = message == null;
         if (message != null)
         {

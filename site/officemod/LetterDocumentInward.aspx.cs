@@ -23,10 +23,16 @@ public partial class LetterDocumentInward : System.Web.UI.Page
     private const string Countries = "SELECT country AS v FROM student UNION ALL SELECT parent_country FROM student "
         + "UNION ALL SELECT country FROM staff UNION ALL SELECT country FROM inward_entry";
 
+    private static readonly string[] Forms = { "div_stud", "div_staff", "div_parent", "div_company", "div_individu", "div_magazine", "div_others" };
+    private static readonly string[] FormTabs = { "studentcheck", "staffcheck", "parentcheck", "companycheck", "individualcheck", "magazinecheck", "otherscheck" };
+
     protected void Page_Load(object sender, EventArgs e)
     {
         if (IsPostBack)
+        {
+            ShowPostingForm();
             return;
+        }
         ddl_college.DataSource = ErpData.Select("SELECT college_code, collname FROM college ORDER BY collname");
         ddl_college.DataTextField = "collname";
         ddl_college.DataValueField = "college_code";
@@ -48,6 +54,24 @@ public partial class LetterDocumentInward : System.Web.UI.Page
             ddl_ind_delivry, ddl_magz_delivry, ddl_othr_delivry);
         FillList("Bank", ddl_stud_bank, ddl_bank_stud, ddl_staff_bank, ddl_par_bank, txt_bank_comp, dd_indi_bank, ddl_mag_bank, ddl_othr_bank);
         ClientScript.RegisterStartupScript(GetType(), "studenttab", "studentcheck();", true);
+    }
+
+    // After a postback from a form (its buttons, boxes and lists), that form's tab stays shown.
+    private void ShowPostingForm()
+    {
+        Control posting = FindControl(Request.Form["__EVENTTARGET"] ?? "");
+        foreach (string key in Request.Form.AllKeys)
+            if (posting == null && key != null && FindControl(key) is IButtonControl)
+                posting = FindControl(key);
+        for (; posting != null; posting = posting.Parent)
+        {
+            int form = Array.IndexOf(Forms, posting.ID);
+            if (form >= 0)
+            {
+                ClientScript.RegisterStartupScript(GetType(), "formtab", FormTabs[form] + "();", true);
+                return;
+            }
+        }
     }
 
     private static string Today()

@@ -45,7 +45,7 @@ public class BrowserTests
     }
 
     [Fact]
-    public void SaveOnAnEmptyFormMarksTheRequiredFieldsAndDoesNotPostAndClearEmptiesIt()
+    public void SaveOnAnEmptyFormMarksTheRequiredFieldsAndDoesNotPostAndClearEmptiesItInPlace()
     {
         using (var chrome = new Chrome(site.Url))
         {
@@ -60,6 +60,7 @@ public class BrowserTests
                 chrome.Element(tab[4]).SendKeys("typed subject");
                 chrome.Element(tab[3]).Click();
                 Wait(() => chrome.Run("return window.stillHere;") == null);
+                Assert.True(chrome.Element(tab[1]).Displayed, tab[1] + " is not shown after its Clear");
                 Assert.Equal("", chrome.Element(tab[4]).GetAttribute("value"));
             }
             Assert.Empty(chrome.Errors());
