@@ -277,7 +277,8 @@ public partial class LetterDocumentInward
             return;
         }
 
-        List<FileUpload> uploads = f.Files.Where(u => u != null).ToList();
+        // The form's own uploads, its upload grid's, and those of the More popup (popwindow1).
+        List<FileUpload> uploads = f.Files.Where(u => u != null).Concat(new[] { FileUpload1, FileUpload2, FileUpload3 }).ToList();
         if (f.Grid != null)
             foreach (GridViewRow row in f.Grid.Rows)
                 foreach (TableCell cell in row.Cells)

@@ -60,11 +60,13 @@ public class EntryTests
         page.Post("btnstud_save", Form("txt_roll", "24CO001", "txt_subject", "Fee by cheque", "cb_dept", "on", "txt_dept_to", "Commerce",
                 "cb_paymentstud", "on", "txt_chequename", "Abdul Rahman", "txt_chequenumb", "556677", "txt_chequeamt", "1500",
                 "txt_bankbranch", "Kochi Main"),
-            files: new Dictionary<string, byte[]> { { "fileupload|receipt.txt", Encoding.UTF8.GetBytes("cheque receipt") } });
+            files: new Dictionary<string, byte[]> { { "fileupload|receipt.txt", Encoding.UTF8.GetBytes("cheque receipt") },
+                { "FileUpload2|letter.txt", Encoding.UTF8.GetBytes("more") } });
         Assert.Contains("Saved Successfully", page.Html);
         DataTable entry = site.Rows("SELECT * FROM inward_entry WHERE subject = 'Fee by cheque'");
         Assert.Equal("Cheque|556677|1500|Kochi Main", string.Join("|", entry.Rows[0]["pay_mode"], entry.Rows[0]["pay_no"], entry.Rows[0]["pay_amount"], entry.Rows[0]["branch"]));
-        DataTable file = site.Rows("SELECT file_name, content FROM inward_attachment WHERE entry_id = @p0", entry.Rows[0]["entry_id"]);
+        DataTable file = site.Rows("SELECT file_name, content FROM inward_attachment WHERE entry_id = @p0 ORDER BY file_name DESC", entry.Rows[0]["entry_id"]);
+        Assert.Equal(2, file.Rows.Count);
         Assert.Equal("receipt.txt", file.Rows[0]["file_name"]);
         Assert.Equal("cheque receipt", Encoding.UTF8.GetString((byte[])file.Rows[0]["content"]));
     }
