@@ -87,7 +87,27 @@ public class BrowserTests
     }
 
     [Fact]
-    public void NumbersOnlyBoxDropsLetters()
+    public void CompanyLetterToAnIndividualOnlyIsPostedWithoutADepartment()
+    {
+        using (var chrome = new Chrome(site.Url))
+        {
+            chrome.Element("td_comp").Click();
+            chrome.Element("txt_cname").SendKeys("Acme Traders");
+            chrome.Element("txt_com_sub").SendKeys("Quotation");
+            Assert.True(chrome.Element("cb_com_dept").Selected);
+            chrome.Element("cb_com_dept").Click();
+            chrome.Element("cb_com_indi").Click();
+            chrome.Element("txt_com_ind").SendKeys("Suresh Babu");
+            chrome.Run("window.stillHere = true;");
+            chrome.Element("btncompany_save").Click();
+            Wait(() => chrome.Run("return window.stillHere;") == null);
+            Assert.Null(chrome.Run("return window.stillHere;"));
+            Assert.Contains("Saved Successfully", chrome.Driver.PageSource);
+        }
+    }
+
+    [Fact]
+    public void NumbersOnlyBoxDropsLettersAndAnAddressBoxKeepsItsSpaces()
     {
         using (var chrome = new Chrome(site.Url))
         {
@@ -95,6 +115,11 @@ public class BrowserTests
             chrome.Element("td_indi").Click();
             pin.SendKeys("64ab10x1");
             Assert.Equal("64101", pin.GetAttribute("value"));
+            chrome.Element("td_comp").Click();
+            chrome.Element("txt_com_add").SendKeys("12 Anna Salai, Block-A");
+            chrome.Element("txt_com_str").SendKeys("Mount Road");
+            Assert.Equal("12 Anna Salai, Block-A", chrome.Element("txt_com_add").GetAttribute("value"));
+            Assert.Equal("Mount Road", chrome.Element("txt_com_str").GetAttribute("value"));
         }
     }
 

@@ -2240,7 +2240,7 @@ namespace ASP {
                     "tById(\"");
             __w.Write(txt_com_sub.ClientID);
             __w.Write("\");\r\n                idval1.style.borderColor = \'Red\';\r\n                empty = \"E\";\r\n      " +
-                    "      }\r\n            if (idval2.trim() == \"\") {\r\n                idval2 = document.getElementB" +
+                    "      }\r\n            if (ischecked(\'cb_com_dept\') && idval2.trim() == \"\") {\r\n                idval2 = document.getElementB" +
                     "yId(\"");
             __w.Write(txt_comdepto.ClientID);
             __w.Write("\");\r\n                idval2.style.borderColor = \'Red\';\r\n                empty = \"E\";\r\n        " +

@@ -172,7 +172,7 @@ namespace ASP
             filter.ID = "FilteredTextBoxExtender101";
             filter.TargetControlID = "txt_com_add";
             filter.FilterType = FilterTypes.Custom | FilterTypes.Numbers | FilterTypes.UppercaseLetters | FilterTypes.LowercaseLetters;
-            filter.ValidChars = "-,";
+            filter.ValidChars = " -,";
             return filter;
         }
 
@@ -205,7 +205,7 @@ namespace ASP
             filter.ID = "FilteredTextBoxExtender102";
             filter.TargetControlID = "txt_com_str";
             filter.FilterType = FilterTypes.Custom | FilterTypes.Numbers | FilterTypes.UppercaseLetters | FilterTypes.LowercaseLetters;
-            filter.ValidChars = "-,";
+            filter.ValidChars = " -,";
             return filter;
         }
 
