@@ -223,12 +223,6 @@ public partial class LetterDocumentInward
         }
     }
 
-    private void EntryAlert(string message)
-    {
-        lblalerterr.Text = message;
-        imgdiv2.Visible = true;
-    }
-
     private void EntrySave(EntryForm f)
     {
         List<string> missing = new List<string>();
@@ -273,7 +267,7 @@ public partial class LetterDocumentInward
         }
         if (missing.Count > 0)
         {
-            EntryAlert(string.Join("<br />", missing));
+            AlertPopup(string.Join("<br />", missing));
             return;
         }
 
@@ -309,7 +303,7 @@ public partial class LetterDocumentInward
             tx.Commit();
         }
         EntryClear(f);
-        EntryAlert("Saved Successfully");
+        AlertPopup("Saved Successfully");
     }
 
     // The form back to its first-load state: boxes empty, checks off, lists on their first item,
