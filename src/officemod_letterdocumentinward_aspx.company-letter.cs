@@ -23,14 +23,14 @@ namespace ASP {
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "autocomindi4";
             @__ctrl.DelimiterCharacters = "";
-            ((AjaxControlToolkit.ExtenderControlBase)(@__ctrl)).Enabled = true;
+            @__ctrl.Enabled = true;
             @__ctrl.ServiceMethod = "Getstaff";
             @__ctrl.MinimumPrefixLength = 0;
             @__ctrl.CompletionInterval = 100;
             @__ctrl.EnableCaching = false;
             @__ctrl.CompletionSetCount = 10;
             @__ctrl.ServicePath = "";
-            ((System.Web.UI.ExtenderControl)(@__ctrl)).TargetControlID = "txt_com_cc1";
+            @__ctrl.TargetControlID = "txt_com_cc1";
             @__ctrl.CompletionListCssClass = "autocomplete_completionListElement";
             @__ctrl.CompletionListHighlightedItemCssClass = "autocomplete_highlightedListItem";
             @__ctrl.CompletionListItemCssClass = "panelbackground";
@@ -166,7 +166,7 @@ namespace ASP {
             this.FilteredTextBoxExtender110 = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "FilteredTextBoxExtender110";
-            ((System.Web.UI.ExtenderControl)(@__ctrl)).TargetControlID = "txt_com_sub";
+            @__ctrl.TargetControlID = "txt_com_sub";
             @__ctrl.FilterType = AjaxControlToolkit.FilterTypes.Custom | AjaxControlToolkit.FilterTypes.Numbers | AjaxControlToolkit.FilterTypes.UppercaseLetters | AjaxControlToolkit.FilterTypes.LowercaseLetters;
             @__ctrl.ValidChars = " .-&@/*";
             return @__ctrl;
@@ -218,7 +218,7 @@ namespace ASP {
             this.FilteredTextBoxExtender67 = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "FilteredTextBoxExtender67";
-            ((System.Web.UI.ExtenderControl)(@__ctrl)).TargetControlID = "txt_com_doc1";
+            @__ctrl.TargetControlID = "txt_com_doc1";
             @__ctrl.FilterType = AjaxControlToolkit.FilterTypes.Custom | AjaxControlToolkit.FilterTypes.Numbers | AjaxControlToolkit.FilterTypes.UppercaseLetters | AjaxControlToolkit.FilterTypes.LowercaseLetters;
             @__ctrl.ValidChars = " .-";
             return @__ctrl;
@@ -292,7 +292,7 @@ namespace ASP {
             this.FilteredTextBoxExtender78 = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "FilteredTextBoxExtender78";
-            ((System.Web.UI.ExtenderControl)(@__ctrl)).TargetControlID = "txt_com_refno";
+            @__ctrl.TargetControlID = "txt_com_refno";
             @__ctrl.FilterType = AjaxControlToolkit.FilterTypes.Custom | AjaxControlToolkit.FilterTypes.Numbers | AjaxControlToolkit.FilterTypes.UppercaseLetters | AjaxControlToolkit.FilterTypes.LowercaseLetters;
             @__ctrl.ValidChars = " .#$*&/-@";
             return @__ctrl;
@@ -487,7 +487,7 @@ namespace ASP {
             this.FilteredTextBoxExtender117 = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "FilteredTextBoxExtender117";
-            ((System.Web.UI.ExtenderControl)(@__ctrl)).TargetControlID = "txt_chargecomp";
+            @__ctrl.TargetControlID = "txt_chargecomp";
             @__ctrl.FilterType = AjaxControlToolkit.FilterTypes.Numbers;
             @__ctrl.ValidChars = "";
             return @__ctrl;

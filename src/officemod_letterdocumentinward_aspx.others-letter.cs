@@ -218,9 +218,9 @@ namespace ASP {
             @__ctrl = new AjaxControlToolkit.FilteredTextBoxExtender();
 
             this.FilteredTextBoxExtender113 = @__ctrl;
-            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this);
-            ((System.Web.UI.Control)(@__ctrl)).ID = "FilteredTextBoxExtender113";
-            ((System.Web.UI.ExtenderControl)(@__ctrl)).TargetControlID = "txt_othr_sub";
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "FilteredTextBoxExtender113";
+            @__ctrl.TargetControlID = "txt_othr_sub";
             @__ctrl.FilterType = AjaxControlToolkit.FilterTypes.Custom | AjaxControlToolkit.FilterTypes.Numbers | AjaxControlToolkit.FilterTypes.UppercaseLetters | AjaxControlToolkit.FilterTypes.LowercaseLetters;
             @__ctrl.ValidChars = " .-&@/*";
             return @__ctrl;
@@ -274,9 +274,9 @@ namespace ASP {
             @__ctrl = new AjaxControlToolkit.FilteredTextBoxExtender();
 
             this.FilteredTextBoxExtender70 = @__ctrl;
-            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this);
-            ((System.Web.UI.Control)(@__ctrl)).ID = "FilteredTextBoxExtender70";
-            ((System.Web.UI.ExtenderControl)(@__ctrl)).TargetControlID = "txt_othr_doc";
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "FilteredTextBoxExtender70";
+            @__ctrl.TargetControlID = "txt_othr_doc";
             @__ctrl.FilterType = AjaxControlToolkit.FilterTypes.Custom | AjaxControlToolkit.FilterTypes.Numbers | AjaxControlToolkit.FilterTypes.UppercaseLetters | AjaxControlToolkit.FilterTypes.LowercaseLetters;
             @__ctrl.ValidChars = " -";
             return @__ctrl;
@@ -355,9 +355,9 @@ namespace ASP {
             @__ctrl = new AjaxControlToolkit.FilteredTextBoxExtender();
 
             this.flt_othr_refno = @__ctrl;
-            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this);
-            ((System.Web.UI.Control)(@__ctrl)).ID = "flt_othr_refno";
-            ((System.Web.UI.ExtenderControl)(@__ctrl)).TargetControlID = "txt_othr_refno";
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "flt_othr_refno";
+            @__ctrl.TargetControlID = "txt_othr_refno";
             @__ctrl.FilterType = AjaxControlToolkit.FilterTypes.Custom | AjaxControlToolkit.FilterTypes.Numbers | AjaxControlToolkit.FilterTypes.UppercaseLetters | AjaxControlToolkit.FilterTypes.LowercaseLetters;
             @__ctrl.ValidChars = " .#$*&/-@";
             return @__ctrl;
@@ -585,9 +585,9 @@ namespace ASP {
             @__ctrl = new AjaxControlToolkit.FilteredTextBoxExtender();
 
             this.FilteredTextBoxExtender120 = @__ctrl;
-            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this);
-            ((System.Web.UI.Control)(@__ctrl)).ID = "FilteredTextBoxExtender120";
-            ((System.Web.UI.ExtenderControl)(@__ctrl)).TargetControlID = "txt_othersothr";
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "FilteredTextBoxExtender120";
+            @__ctrl.TargetControlID = "txt_othersothr";
             @__ctrl.FilterType = AjaxControlToolkit.FilterTypes.Numbers;
             @__ctrl.ValidChars = "";
             return @__ctrl;

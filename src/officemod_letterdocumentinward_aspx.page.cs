@@ -11,7 +11,7 @@ namespace ASP {
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public officemod_letterdocumentinward_aspx() {
-            ((global::System.Web.UI.Page)(this)).AppRelativeVirtualPath = "~/officemod/letterdocumentinward.aspx";
+            this.AppRelativeVirtualPath = "~/officemod/letterdocumentinward.aspx";
             if ((global::ASP.officemod_letterdocumentinward_aspx.@__initialized == false)) {
                 global::ASP.officemod_letterdocumentinward_aspx.@__stringResource = this.ReadStringResource();
                 global::ASP.officemod_letterdocumentinward_aspx.@__initialized = true;

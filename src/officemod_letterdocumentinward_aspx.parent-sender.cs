@@ -54,9 +54,9 @@ namespace ASP {
             
             #line default
             #line hidden
-            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this);
-            ((System.Web.UI.Control)(@__ctrl)).ID = "FilteredTextBoxExtender30";
-            ((System.Web.UI.ExtenderControl)(@__ctrl)).TargetControlID = "txt_rollno";
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "FilteredTextBoxExtender30";
+            @__ctrl.TargetControlID = "txt_rollno";
             @__ctrl.FilterType = AjaxControlToolkit.FilterTypes.Custom | AjaxControlToolkit.FilterTypes.Numbers | AjaxControlToolkit.FilterTypes.UppercaseLetters | AjaxControlToolkit.FilterTypes.LowercaseLetters;
             @__ctrl.ValidChars = " ";
             return @__ctrl;
@@ -70,17 +70,17 @@ namespace ASP {
             
             #line default
             #line hidden
-            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this);
-            ((System.Web.UI.Control)(@__ctrl)).ID = "auto_parent_roll";
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "auto_parent_roll";
             @__ctrl.DelimiterCharacters = "";
-            ((AjaxControlToolkit.ExtenderControlBase)(@__ctrl)).Enabled = true;
+            @__ctrl.Enabled = true;
             @__ctrl.ServiceMethod = "Getrno";
             @__ctrl.MinimumPrefixLength = 0;
             @__ctrl.CompletionInterval = 100;
             @__ctrl.EnableCaching = false;
             @__ctrl.CompletionSetCount = 10;
             @__ctrl.ServicePath = "";
-            ((System.Web.UI.ExtenderControl)(@__ctrl)).TargetControlID = "txt_rollno";
+            @__ctrl.TargetControlID = "txt_rollno";
             @__ctrl.CompletionListCssClass = "autocomplete_completionListElement";
             @__ctrl.CompletionListHighlightedItemCssClass = "autocomplete_highlightedListItem";
             @__ctrl.CompletionListItemCssClass = "panelbackground";
@@ -141,9 +141,9 @@ namespace ASP {
             
             #line default
             #line hidden
-            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this);
-            ((System.Web.UI.Control)(@__ctrl)).ID = "FilteredTextBoxExtender31";
-            ((System.Web.UI.ExtenderControl)(@__ctrl)).TargetControlID = "txt_studname";
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "FilteredTextBoxExtender31";
+            @__ctrl.TargetControlID = "txt_studname";
             @__ctrl.FilterType = AjaxControlToolkit.FilterTypes.Custom | AjaxControlToolkit.FilterTypes.UppercaseLetters | AjaxControlToolkit.FilterTypes.LowercaseLetters;
             @__ctrl.ValidChars = " .-";
             return @__ctrl;
@@ -157,17 +157,17 @@ namespace ASP {
             
             #line default
             #line hidden
-            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this);
-            ((System.Web.UI.Control)(@__ctrl)).ID = "AutoCompleteExtender1";
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "AutoCompleteExtender1";
             @__ctrl.DelimiterCharacters = "";
-            ((AjaxControlToolkit.ExtenderControlBase)(@__ctrl)).Enabled = true;
+            @__ctrl.Enabled = true;
             @__ctrl.ServiceMethod = "Getname";
             @__ctrl.MinimumPrefixLength = 0;
             @__ctrl.CompletionInterval = 100;
             @__ctrl.EnableCaching = false;
             @__ctrl.CompletionSetCount = 10;
             @__ctrl.ServicePath = "";
-            ((System.Web.UI.ExtenderControl)(@__ctrl)).TargetControlID = "txt_studname";
+            @__ctrl.TargetControlID = "txt_studname";
             @__ctrl.CompletionListCssClass = "autocomplete_completionListElement";
             @__ctrl.CompletionListHighlightedItemCssClass = "autocomplete_highlightedListItem";
             @__ctrl.CompletionListItemCssClass = "panelbackground";
@@ -233,9 +233,9 @@ namespace ASP {
             
             #line default
             #line hidden
-            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this);
-            ((System.Web.UI.Control)(@__ctrl)).ID = "FilteredTextBoxExtender64";
-            ((System.Web.UI.ExtenderControl)(@__ctrl)).TargetControlID = "txt_fname";
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "FilteredTextBoxExtender64";
+            @__ctrl.TargetControlID = "txt_fname";
             @__ctrl.FilterType = AjaxControlToolkit.FilterTypes.Custom | AjaxControlToolkit.FilterTypes.UppercaseLetters | AjaxControlToolkit.FilterTypes.LowercaseLetters;
             @__ctrl.ValidChars = " .-";
             return @__ctrl;
@@ -249,17 +249,17 @@ namespace ASP {
             
             #line default
             #line hidden
-            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this);
-            ((System.Web.UI.Control)(@__ctrl)).ID = "AutoCompleteExtender3";
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "AutoCompleteExtender3";
             @__ctrl.DelimiterCharacters = "";
-            ((AjaxControlToolkit.ExtenderControlBase)(@__ctrl)).Enabled = true;
+            @__ctrl.Enabled = true;
             @__ctrl.ServiceMethod = "Getparentname";
             @__ctrl.MinimumPrefixLength = 0;
             @__ctrl.CompletionInterval = 100;
             @__ctrl.EnableCaching = false;
             @__ctrl.CompletionSetCount = 10;
             @__ctrl.ServicePath = "";
-            ((System.Web.UI.ExtenderControl)(@__ctrl)).TargetControlID = "txt_fname";
+            @__ctrl.TargetControlID = "txt_fname";
             @__ctrl.CompletionListCssClass = "autocomplete_completionListElement";
             @__ctrl.CompletionListHighlightedItemCssClass = "autocomplete_highlightedListItem";
             @__ctrl.CompletionListItemCssClass = "panelbackground";
@@ -331,9 +331,9 @@ namespace ASP {
             
             #line default
             #line hidden
-            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this);
-            ((System.Web.UI.Control)(@__ctrl)).ID = "FilteredTextBoxExtender63";
-            ((System.Web.UI.ExtenderControl)(@__ctrl)).TargetControlID = "txt_mob";
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "FilteredTextBoxExtender63";
+            @__ctrl.TargetControlID = "txt_mob";
             @__ctrl.FilterType = AjaxControlToolkit.FilterTypes.Custom | AjaxControlToolkit.FilterTypes.Numbers;
             @__ctrl.ValidChars = " -,";
             return @__ctrl;
@@ -347,17 +347,17 @@ namespace ASP {
             
             #line default
             #line hidden
-            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this);
-            ((System.Web.UI.Control)(@__ctrl)).ID = "auto_parent_mob";
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "auto_parent_mob";
             @__ctrl.DelimiterCharacters = "";
-            ((AjaxControlToolkit.ExtenderControlBase)(@__ctrl)).Enabled = true;
+            @__ctrl.Enabled = true;
             @__ctrl.ServiceMethod = "Getparentmob";
             @__ctrl.MinimumPrefixLength = 0;
             @__ctrl.CompletionInterval = 100;
             @__ctrl.EnableCaching = false;
             @__ctrl.CompletionSetCount = 10;
             @__ctrl.ServicePath = "";
-            ((System.Web.UI.ExtenderControl)(@__ctrl)).TargetControlID = "txt_mob";
+            @__ctrl.TargetControlID = "txt_mob";
             @__ctrl.CompletionListCssClass = "autocomplete_completionListElement";
             @__ctrl.CompletionListHighlightedItemCssClass = "autocomplete_highlightedListItem";
             @__ctrl.CompletionListItemCssClass = "panelbackground";
@@ -397,7 +397,7 @@ namespace ASP {
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "txt_addr";
             @__ctrl.Enabled = false;
-            @__ctrl.BackColor = System.Drawing.Color.FromArgb(((int)(255)), ((int)(255)), ((int)(204)));
+            @__ctrl.BackColor = System.Drawing.Color.FromArgb(255, 255, 204);
             
             #line default
             #line hidden
@@ -454,7 +454,7 @@ namespace ASP {
             #line hidden
             
             #line 524 "officemod/letterdocumentinward.aspx"
-            @__ctrl.BackColor = System.Drawing.Color.FromArgb(((int)(255)), ((int)(255)), ((int)(204)));
+            @__ctrl.BackColor = System.Drawing.Color.FromArgb(255, 255, 204);
             
             #line default
             #line hidden
@@ -505,7 +505,7 @@ namespace ASP {
             #line hidden
             
             #line 541 "officemod/letterdocumentinward.aspx"
-            @__ctrl.BackColor = System.Drawing.Color.FromArgb(((int)(255)), ((int)(255)), ((int)(204)));
+            @__ctrl.BackColor = System.Drawing.Color.FromArgb(255, 255, 204);
             
             #line default
             #line hidden
@@ -556,7 +556,7 @@ namespace ASP {
             #line hidden
             
             #line 548 "officemod/letterdocumentinward.aspx"
-            @__ctrl.BackColor = System.Drawing.Color.FromArgb(((int)(255)), ((int)(255)), ((int)(204)));
+            @__ctrl.BackColor = System.Drawing.Color.FromArgb(255, 255, 204);
             
             #line default
             #line hidden
@@ -607,7 +607,7 @@ namespace ASP {
             #line hidden
             
             #line 555 "officemod/letterdocumentinward.aspx"
-            @__ctrl.BackColor = System.Drawing.Color.FromArgb(((int)(255)), ((int)(255)), ((int)(204)));
+            @__ctrl.BackColor = System.Drawing.Color.FromArgb(255, 255, 204);
             
             #line default
             #line hidden
@@ -658,7 +658,7 @@ namespace ASP {
             #line hidden
             
             #line 562 "officemod/letterdocumentinward.aspx"
-            @__ctrl.BackColor = System.Drawing.Color.FromArgb(((int)(255)), ((int)(255)), ((int)(204)));
+            @__ctrl.BackColor = System.Drawing.Color.FromArgb(255, 255, 204);
             
             #line default
             #line hidden
@@ -709,7 +709,7 @@ namespace ASP {
             #line hidden
             
             #line 569 "officemod/letterdocumentinward.aspx"
-            @__ctrl.BackColor = System.Drawing.Color.FromArgb(((int)(255)), ((int)(255)), ((int)(204)));
+            @__ctrl.BackColor = System.Drawing.Color.FromArgb(255, 255, 204);
             
             #line default
             #line hidden
@@ -765,7 +765,7 @@ namespace ASP {
             #line hidden
             
             #line 577 "officemod/letterdocumentinward.aspx"
-            @__ctrl.BackColor = System.Drawing.Color.FromArgb(((int)(255)), ((int)(255)), ((int)(204)));
+            @__ctrl.BackColor = System.Drawing.Color.FromArgb(255, 255, 204);
             
             #line default
             #line hidden
@@ -1022,9 +1022,9 @@ namespace ASP {
             
             #line default
             #line hidden
-            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this);
-            ((System.Web.UI.Control)(@__ctrl)).ID = "FilteredTextBoxExtender10";
-            ((System.Web.UI.ExtenderControl)(@__ctrl)).TargetControlID = "txt_par_depto";
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "FilteredTextBoxExtender10";
+            @__ctrl.TargetControlID = "txt_par_depto";
             @__ctrl.FilterType = AjaxControlToolkit.FilterTypes.Custom | AjaxControlToolkit.FilterTypes.UppercaseLetters | AjaxControlToolkit.FilterTypes.LowercaseLetters;
             @__ctrl.ValidChars = " .-";
             return @__ctrl;
@@ -1038,17 +1038,17 @@ namespace ASP {
             
             #line default
             #line hidden
-            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this);
-            ((System.Web.UI.Control)(@__ctrl)).ID = "autoparent1";
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "autoparent1";
             @__ctrl.DelimiterCharacters = "";
-            ((AjaxControlToolkit.ExtenderControlBase)(@__ctrl)).Enabled = true;
+            @__ctrl.Enabled = true;
             @__ctrl.ServiceMethod = "Getdept";
             @__ctrl.MinimumPrefixLength = 0;
             @__ctrl.CompletionInterval = 100;
             @__ctrl.EnableCaching = false;
             @__ctrl.CompletionSetCount = 10;
             @__ctrl.ServicePath = "";
-            ((System.Web.UI.ExtenderControl)(@__ctrl)).TargetControlID = "txt_par_depto";
+            @__ctrl.TargetControlID = "txt_par_depto";
             @__ctrl.CompletionListCssClass = "autocomplete_completionListElement";
             @__ctrl.CompletionListHighlightedItemCssClass = "autocomplete_highlightedListItem";
             @__ctrl.CompletionListItemCssClass = "panelbackground";
@@ -1190,9 +1190,9 @@ namespace ASP {
             
             #line default
             #line hidden
-            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this);
-            ((System.Web.UI.Control)(@__ctrl)).ID = "FilteredTextBoxExtender11";
-            ((System.Web.UI.ExtenderControl)(@__ctrl)).TargetControlID = "txt_par_depto1";
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "FilteredTextBoxExtender11";
+            @__ctrl.TargetControlID = "txt_par_depto1";
             @__ctrl.FilterType = AjaxControlToolkit.FilterTypes.Custom | AjaxControlToolkit.FilterTypes.UppercaseLetters | AjaxControlToolkit.FilterTypes.LowercaseLetters;
             @__ctrl.ValidChars = " .-";
             return @__ctrl;
@@ -1206,17 +1206,17 @@ namespace ASP {
             
             #line default
             #line hidden
-            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this);
-            ((System.Web.UI.Control)(@__ctrl)).ID = "autoparent2";
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "autoparent2";
             @__ctrl.DelimiterCharacters = "";
-            ((AjaxControlToolkit.ExtenderControlBase)(@__ctrl)).Enabled = true;
+            @__ctrl.Enabled = true;
             @__ctrl.ServiceMethod = "Getdept";
             @__ctrl.MinimumPrefixLength = 0;
             @__ctrl.CompletionInterval = 100;
             @__ctrl.EnableCaching = false;
             @__ctrl.CompletionSetCount = 10;
             @__ctrl.ServicePath = "";
-            ((System.Web.UI.ExtenderControl)(@__ctrl)).TargetControlID = "txt_par_depto1";
+            @__ctrl.TargetControlID = "txt_par_depto1";
             @__ctrl.CompletionListCssClass = "autocomplete_completionListElement";
             @__ctrl.CompletionListHighlightedItemCssClass = "autocomplete_highlightedListItem";
             @__ctrl.CompletionListItemCssClass = "panelbackground";

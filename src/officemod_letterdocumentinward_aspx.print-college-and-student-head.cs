@@ -31,9 +31,8 @@ namespace ASP {
             #line default
             #line hidden
             #line 719 "D:\office_SVN\officemod\letterdocumentinward.aspx"
-            string[] __fontname = new string[] {
+            this.lblrptname.Font.Names = new string[] {
                     "Book Antiqua"};
-            this.lblrptname.Font.Names = __fontname;
             #line default
             #line hidden
             #line default
@@ -97,15 +96,15 @@ namespace ASP {
             #line default
             #line hidden
             #line 698 "D:\office_SVN\officemod\letterdocumentinward.aspx"
-            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
             #line default
             #line hidden
             #line 698 "D:\office_SVN\officemod\letterdocumentinward.aspx"
-            ((System.Web.UI.Control)(@__ctrl)).ID = "FilteredTextBoxExtender172";
+            @__ctrl.ID = "FilteredTextBoxExtender172";
             #line default
             #line hidden
             #line 698 "D:\office_SVN\officemod\letterdocumentinward.aspx"
-            ((global::System.Web.UI.ExtenderControl)(@__ctrl)).TargetControlID = "txtexcelname";
+            @__ctrl.TargetControlID = "txtexcelname";
             #line default
             #line hidden
             #line 730 "D:\office_SVN\officemod\letterdocumentinward.aspx"
@@ -144,9 +143,8 @@ namespace ASP {
             #line default
             #line hidden
             #line 750 "D:\office_SVN\officemod\letterdocumentinward.aspx"
-            string[] __fontname = new string[] {
+            this.btnExcel.Font.Names = new string[] {
                     "Book Antiqua"};
-            this.btnExcel.Font.Names = __fontname;
             #line default
             #line hidden
             #line default
@@ -199,9 +197,8 @@ namespace ASP {
             #line default
             #line hidden
             #line 762 "D:\office_SVN\officemod\letterdocumentinward.aspx"
-            string[] __fontname = new string[] {
+            this.btnprintmasterhed.Font.Names = new string[] {
                     "Book Antiqua"};
-            this.btnprintmasterhed.Font.Names = __fontname;
             #line default
             #line hidden
             #line default
@@ -250,7 +247,7 @@ namespace ASP {
             #line default
             #line hidden
             #line 701 "D:\office_SVN\officemod\letterdocumentinward.aspx"
-            ((System.Web.UI.UserControl)(@__ctrl)).InitializeAsUserControl(this.Page);
+            @__ctrl.InitializeAsUserControl(this.Page);
             #line default
             #line hidden
             #line 701 "D:\office_SVN\officemod\letterdocumentinward.aspx"
@@ -497,7 +494,7 @@ namespace ASP {
             #line default
             #line hidden
             #line 787 "D:\office_SVN\officemod\letterdocumentinward.aspx"
-            this.txt_rcptno.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(129)))), ((int)(((byte)(247)))), ((int)(((byte)(216)))));
+            this.txt_rcptno.BackColor = System.Drawing.Color.FromArgb(129, 247, 216);
             #line default
             #line hidden
             #line 784 "D:\office_SVN\officemod\letterdocumentinward.aspx"
@@ -924,19 +921,19 @@ namespace ASP {
             #line default
             #line hidden
             #line 100 "D:\office_SVN\officemod\letterdocumentinward.aspx"
-            ((System.Web.UI.Control)(@__ctrl)).TemplateControl = this;
+            @__ctrl.TemplateControl = this;
             #line default
             #line hidden
             #line 100 "D:\office_SVN\officemod\letterdocumentinward.aspx"
-            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
             #line default
             #line hidden
             #line 100 "D:\office_SVN\officemod\letterdocumentinward.aspx"
-            ((System.Web.UI.Control)(@__ctrl)).ID = "Cal_date";
+            @__ctrl.ID = "Cal_date";
             #line default
             #line hidden
             #line 100 "D:\office_SVN\officemod\letterdocumentinward.aspx"
-            ((global::System.Web.UI.ExtenderControl)(@__ctrl)).TargetControlID = "txt_date";
+            @__ctrl.TargetControlID = "txt_date";
             #line default
             #line hidden
             #line 100 "D:\office_SVN\officemod\letterdocumentinward.aspx"
@@ -1498,15 +1495,15 @@ namespace ASP {
             #line default
             #line hidden
             #line 161 "D:\office_SVN\officemod\letterdocumentinward.aspx"
-            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
             #line default
             #line hidden
             #line 161 "D:\office_SVN\officemod\letterdocumentinward.aspx"
-            ((System.Web.UI.Control)(@__ctrl)).ID = "ftext_rollno";
+            @__ctrl.ID = "ftext_rollno";
             #line default
             #line hidden
             #line 161 "D:\office_SVN\officemod\letterdocumentinward.aspx"
-            ((global::System.Web.UI.ExtenderControl)(@__ctrl)).TargetControlID = "txt_roll";
+            @__ctrl.TargetControlID = "txt_roll";
             #line default
             #line hidden
             #line 173 "D:\office_SVN\officemod\letterdocumentinward.aspx"
@@ -1533,11 +1530,11 @@ namespace ASP {
             #line default
             #line hidden
             #line 149 "D:\office_SVN\officemod\letterdocumentinward.aspx"
-            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
             #line default
             #line hidden
             #line 149 "D:\office_SVN\officemod\letterdocumentinward.aspx"
-            ((System.Web.UI.Control)(@__ctrl)).ID = "acext_rollno";
+            @__ctrl.ID = "acext_rollno";
             #line default
             #line hidden
             #line 149 "D:\office_SVN\officemod\letterdocumentinward.aspx"
@@ -1545,7 +1542,7 @@ namespace ASP {
             #line default
             #line hidden
             #line 149 "D:\office_SVN\officemod\letterdocumentinward.aspx"
-            ((global::AjaxControlToolkit.ExtenderControlBase)(@__ctrl)).Enabled = true;
+            @__ctrl.Enabled = true;
             #line default
             #line hidden
             #line 149 "D:\office_SVN\officemod\letterdocumentinward.aspx"
@@ -1573,7 +1570,7 @@ namespace ASP {
             #line default
             #line hidden
             #line 149 "D:\office_SVN\officemod\letterdocumentinward.aspx"
-            ((global::System.Web.UI.ExtenderControl)(@__ctrl)).TargetControlID = "txt_roll";
+            @__ctrl.TargetControlID = "txt_roll";
             #line default
             #line hidden
             #line 154 "D:\office_SVN\officemod\letterdocumentinward.aspx"
@@ -1721,11 +1718,11 @@ namespace ASP {
             #line default
             #line hidden
             #line 111 "D:\office_SVN\officemod\letterdocumentinward.aspx"
-            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this.Page);
+            @__ctrl.ApplyStyleSheetSkin(this.Page);
             #line default
             #line hidden
             #line 111 "D:\office_SVN\officemod\letterdocumentinward.aspx"
-            ((System.Web.UI.Control)(@__ctrl)).ID = "AutoCompleteExtender18";
+            @__ctrl.ID = "AutoCompleteExtender18";
             #line default
             #line hidden
             #line 111 "D:\office_SVN\officemod\letterdocumentinward.aspx"
@@ -1733,7 +1730,7 @@ namespace ASP {
             #line default
             #line hidden
             #line 111 "D:\office_SVN\officemod\letterdocumentinward.aspx"
-            ((global::AjaxControlToolkit.ExtenderControlBase)(@__ctrl)).Enabled = true;
+            @__ctrl.Enabled = true;
             #line default
             #line hidden
             #line 111 "D:\office_SVN\officemod\letterdocumentinward.aspx"
@@ -1761,7 +1758,7 @@ namespace ASP {
             #line default
             #line hidden
             #line 111 "D:\office_SVN\officemod\letterdocumentinward.aspx"
-            ((global::System.Web.UI.ExtenderControl)(@__ctrl)).TargetControlID = "txt_reg";
+            @__ctrl.TargetControlID = "txt_reg";
             #line default
             #line hidden
             #line 116 "D:\office_SVN\officemod\letterdocumentinward.aspx"

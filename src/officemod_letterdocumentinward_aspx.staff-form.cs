@@ -518,7 +518,7 @@ namespace ASP {
             @__ctrl.ID = "txt_dept";
             @__ctrl.CssClass = "textbox txtheight6";
             @__ctrl.Enabled = false;
-            @__ctrl.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(204)))));
+            @__ctrl.BackColor = System.Drawing.Color.FromArgb(255, 255, 204);
             return @__ctrl;
         }
 
@@ -542,7 +542,7 @@ namespace ASP {
             @__ctrl.ID = "txt_desigtn";
             @__ctrl.CssClass = "textbox txtheight5";
             @__ctrl.Enabled = false;
-            @__ctrl.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(204)))));
+            @__ctrl.BackColor = System.Drawing.Color.FromArgb(255, 255, 204);
             return @__ctrl;
         }
 
@@ -566,7 +566,7 @@ namespace ASP {
             @__ctrl.ID = "txt_stafftype";
             @__ctrl.CssClass = "textbox txtheight1";
             @__ctrl.Enabled = false;
-            @__ctrl.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(204)))));
+            @__ctrl.BackColor = System.Drawing.Color.FromArgb(255, 255, 204);
             return @__ctrl;
         }
 
@@ -590,7 +590,7 @@ namespace ASP {
             @__ctrl.ID = "txt_stf_add";
             @__ctrl.CssClass = "textbox txtheight5";
             @__ctrl.Enabled = false;
-            @__ctrl.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(204)))));
+            @__ctrl.BackColor = System.Drawing.Color.FromArgb(255, 255, 204);
             return @__ctrl;
         }
 
@@ -614,7 +614,7 @@ namespace ASP {
             @__ctrl.ID = "txt_stf_str";
             @__ctrl.CssClass = "textbox txtheight5";
             @__ctrl.Enabled = false;
-            @__ctrl.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(204)))));
+            @__ctrl.BackColor = System.Drawing.Color.FromArgb(255, 255, 204);
             return @__ctrl;
         }
 
@@ -638,7 +638,7 @@ namespace ASP {
             @__ctrl.ID = "txt_stf_city";
             @__ctrl.CssClass = "textbox txtheight4";
             @__ctrl.Enabled = false;
-            @__ctrl.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(204)))));
+            @__ctrl.BackColor = System.Drawing.Color.FromArgb(255, 255, 204);
             return @__ctrl;
         }
 
@@ -662,7 +662,7 @@ namespace ASP {
             @__ctrl.ID = "txt_stf_pin";
             @__ctrl.CssClass = "textbox txtheight4";
             @__ctrl.Enabled = false;
-            @__ctrl.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(204)))));
+            @__ctrl.BackColor = System.Drawing.Color.FromArgb(255, 255, 204);
             return @__ctrl;
         }
 
@@ -686,7 +686,7 @@ namespace ASP {
             @__ctrl.ID = "txt_stf_state";
             @__ctrl.CssClass = "textbox txtheight4";
             @__ctrl.Enabled = false;
-            @__ctrl.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(204)))));
+            @__ctrl.BackColor = System.Drawing.Color.FromArgb(255, 255, 204);
             return @__ctrl;
         }
 
@@ -710,7 +710,7 @@ namespace ASP {
             @__ctrl.ID = "txt_stf_country";
             @__ctrl.CssClass = "textbox txtheight4";
             @__ctrl.Enabled = false;
-            @__ctrl.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(204)))));
+            @__ctrl.BackColor = System.Drawing.Color.FromArgb(255, 255, 204);
             return @__ctrl;
         }
 
@@ -734,7 +734,7 @@ namespace ASP {
             @__ctrl.ID = "txt_stf_ph";
             @__ctrl.CssClass = "textbox txtheight4";
             @__ctrl.Enabled = false;
-            @__ctrl.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(204)))));
+            @__ctrl.BackColor = System.Drawing.Color.FromArgb(255, 255, 204);
             return @__ctrl;
         }
 
@@ -758,7 +758,7 @@ namespace ASP {
             @__ctrl.ID = "txt_stf_mail";
             @__ctrl.CssClass = "textboxchng txtheight5";
             @__ctrl.Enabled = false;
-            @__ctrl.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(204)))));
+            @__ctrl.BackColor = System.Drawing.Color.FromArgb(255, 255, 204);
             return @__ctrl;
         }
 

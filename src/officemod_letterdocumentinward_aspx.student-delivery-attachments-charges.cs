@@ -162,7 +162,7 @@ this.FilteredTextBoxExtender163 = @__ctrl;
         #line hidden
         
         #line 160 "officemod_letterdocumentinward.aspx"
-        ((System.Web.UI.ExtenderControl)(@__ctrl)).TargetControlID = "txt_stud_doc_others";
+        @__ctrl.TargetControlID = "txt_stud_doc_others";
         
         #line default
         #line hidden
@@ -432,7 +432,7 @@ this.FilteredTextBoxExtender164 = @__ctrl;
         #line hidden
         
         #line 184 "officemod_letterdocumentinward.aspx"
-        ((System.Web.UI.ExtenderControl)(@__ctrl)).TargetControlID = "txt_stud_ref";
+        @__ctrl.TargetControlID = "txt_stud_ref";
         
         #line default
         #line hidden
@@ -499,7 +499,7 @@ private System.Web.UI.WebControls.Label __BuildControl__control13() {
     System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
     
     #line 197 "officemod_letterdocumentinward.aspx"
-    @__ctrl.TemplateControl = ((System.Web.UI.TemplateControl)(this));
+    @__ctrl.TemplateControl = this;
     
     #line default
     #line hidden
@@ -612,7 +612,7 @@ private System.Web.UI.WebControls.TemplateField __BuildControl__control11() {
     #line hidden
     
     #line 195 "officemod_letterdocumentinward.aspx"
-    @__ctrl.ItemTemplate = ((System.Web.UI.ITemplate)(__bindableTemplate1));
+    @__ctrl.ItemTemplate = __bindableTemplate1;
     
     #line default
     #line hidden
@@ -654,7 +654,7 @@ private System.Web.UI.WebControls.Label __BuildControl__control16() {
     System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
     
     #line 204 "officemod_letterdocumentinward.aspx"
-    @__ctrl.TemplateControl = ((System.Web.UI.TemplateControl)(this));
+    @__ctrl.TemplateControl = this;
     
     #line default
     #line hidden
@@ -696,7 +696,7 @@ private System.Web.UI.WebControls.FileUpload __BuildControl__control17() {
     System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
     
     #line 205 "officemod_letterdocumentinward.aspx"
-    @__ctrl.TemplateControl = ((System.Web.UI.TemplateControl)(this));
+    @__ctrl.TemplateControl = this;
     
     #line default
     #line hidden
@@ -798,7 +798,7 @@ private System.Web.UI.WebControls.TemplateField __BuildControl__control14() {
     #line hidden
     
     #line 202 "officemod_letterdocumentinward.aspx"
-    @__ctrl.ItemTemplate = ((System.Web.UI.ITemplate)(__bindableTemplate1));
+    @__ctrl.ItemTemplate = __bindableTemplate1;
     
     #line default
     #line hidden
@@ -1181,7 +1181,7 @@ this.FilteredTextBoxExtender165 = @__ctrl;
     #line hidden
     
     #line 216 "officemod_letterdocumentinward.aspx"
-    ((System.Web.UI.ExtenderControl)(@__ctrl)).TargetControlID = "txt_stud_charges";
+    @__ctrl.TargetControlID = "txt_stud_charges";
     
     #line default
     #line hidden
@@ -1945,7 +1945,7 @@ this.FilteredTextBoxExtender166 = @__ctrl;
     #line hidden
     
     #line 262 "officemod_letterdocumentinward.aspx"
-    ((System.Web.UI.ExtenderControl)(@__ctrl)).TargetControlID = "txt_stud_chqname";
+    @__ctrl.TargetControlID = "txt_stud_chqname";
     
     #line default
     #line hidden
@@ -2068,7 +2068,7 @@ this.FilteredTextBoxExtender167 = @__ctrl;
     #line hidden
     
     #line 270 "officemod_letterdocumentinward.aspx"
-    ((System.Web.UI.ExtenderControl)(@__ctrl)).TargetControlID = "txt_stud_chqno";
+    @__ctrl.TargetControlID = "txt_stud_chqno";
     
     #line default
     #line hidden
@@ -2191,7 +2191,7 @@ this.CalendarExtender20 = @__ctrl;
     #line hidden
     
     #line 277 "officemod_letterdocumentinward.aspx"
-    ((System.Web.UI.ExtenderControl)(@__ctrl)).TargetControlID = "txt_stud_chqdate";
+    @__ctrl.TargetControlID = "txt_stud_chqdate";
     
     #line default
     #line hidden
@@ -2314,7 +2314,7 @@ this.FilteredTextBoxExtender168 = @__ctrl;
     #line hidden
     
     #line 285 "officemod_letterdocumentinward.aspx"
-    ((System.Web.UI.ExtenderControl)(@__ctrl)).TargetControlID = "txt_stud_chqamt";
+    @__ctrl.TargetControlID = "txt_stud_chqamt";
     
     #line default
     #line hidden

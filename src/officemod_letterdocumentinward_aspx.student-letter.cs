@@ -451,10 +451,8 @@ namespace ASP {
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "fileupload";
             @__ctrl.Font.Bold = true;
-            System.Web.UI.WebControls.FontInfo @__fti = @__ctrl.Font;
-            string[] @__stringArray = new string[1] {
+            @__ctrl.Font.Names = new string[] {
                     "Book Antiqua"};
-            @__fti.Names = @__stringArray;
             @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
             return @__ctrl;
         }

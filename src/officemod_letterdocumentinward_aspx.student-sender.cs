@@ -19,7 +19,7 @@ namespace ASP
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "ftext_name";
             @__ctrl.TargetControlID = "txt_name";
-            @__ctrl.FilterType = ((AjaxControlToolkit.FilterTypes)(System.Enum.ToObject(typeof(AjaxControlToolkit.FilterTypes), 13)));
+            @__ctrl.FilterType = AjaxControlToolkit.FilterTypes.Custom | AjaxControlToolkit.FilterTypes.UppercaseLetters | AjaxControlToolkit.FilterTypes.LowercaseLetters;
             @__ctrl.ValidChars = " .-";
             return @__ctrl;
         }
@@ -66,7 +66,7 @@ namespace ASP
             @__ctrl.ID = "txt_batch";
             @__ctrl.CssClass = "textbox txtheight1";
             @__ctrl.Enabled = false;
-            @__ctrl.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(204)))));
+            @__ctrl.BackColor = System.Drawing.Color.FromArgb(255, 255, 204);
             return @__ctrl;
         }
         
@@ -90,7 +90,7 @@ namespace ASP
             @__ctrl.ID = "txt_degree";
             @__ctrl.CssClass = "textbox txtheight1";
             @__ctrl.Enabled = false;
-            @__ctrl.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(204)))));
+            @__ctrl.BackColor = System.Drawing.Color.FromArgb(255, 255, 204);
             return @__ctrl;
         }
         
@@ -114,7 +114,7 @@ namespace ASP
             @__ctrl.ID = "txt_department";
             @__ctrl.CssClass = "textbox txtheight6";
             @__ctrl.Enabled = false;
-            @__ctrl.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(204)))));
+            @__ctrl.BackColor = System.Drawing.Color.FromArgb(255, 255, 204);
             return @__ctrl;
         }
         
@@ -138,7 +138,7 @@ namespace ASP
             @__ctrl.ID = "txt_section";
             @__ctrl.CssClass = "textbox txtheight1";
             @__ctrl.Enabled = false;
-            @__ctrl.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(204)))));
+            @__ctrl.BackColor = System.Drawing.Color.FromArgb(255, 255, 204);
             return @__ctrl;
         }
         
@@ -162,7 +162,7 @@ namespace ASP
             @__ctrl.ID = "txt_sem";
             @__ctrl.CssClass = "textbox txtheight1";
             @__ctrl.Enabled = false;
-            @__ctrl.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(204)))));
+            @__ctrl.BackColor = System.Drawing.Color.FromArgb(255, 255, 204);
             return @__ctrl;
         }
         
@@ -186,7 +186,7 @@ namespace ASP
             @__ctrl.ID = "txt_studtype";
             @__ctrl.CssClass = "textbox txtheight1";
             @__ctrl.Enabled = false;
-            @__ctrl.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(204)))));
+            @__ctrl.BackColor = System.Drawing.Color.FromArgb(255, 255, 204);
             return @__ctrl;
         }
         
@@ -210,7 +210,7 @@ namespace ASP
             @__ctrl.ID = "txt_addrs";
             @__ctrl.CssClass = "textbox txtheight5";
             @__ctrl.Enabled = false;
-            @__ctrl.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(204)))));
+            @__ctrl.BackColor = System.Drawing.Color.FromArgb(255, 255, 204);
             return @__ctrl;
         }
         
@@ -234,7 +234,7 @@ namespace ASP
             @__ctrl.ID = "txt_street";
             @__ctrl.CssClass = "textbox txtheight4";
             @__ctrl.Enabled = false;
-            @__ctrl.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(204)))));
+            @__ctrl.BackColor = System.Drawing.Color.FromArgb(255, 255, 204);
             return @__ctrl;
         }
         
@@ -258,7 +258,7 @@ namespace ASP
             @__ctrl.ID = "txt_city";
             @__ctrl.CssClass = "textbox txtheight4";
             @__ctrl.Enabled = false;
-            @__ctrl.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(204)))));
+            @__ctrl.BackColor = System.Drawing.Color.FromArgb(255, 255, 204);
             return @__ctrl;
         }
         
@@ -282,7 +282,7 @@ namespace ASP
             @__ctrl.ID = "txt_pin_stud";
             @__ctrl.CssClass = "textbox txtheight4";
             @__ctrl.Enabled = false;
-            @__ctrl.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(204)))));
+            @__ctrl.BackColor = System.Drawing.Color.FromArgb(255, 255, 204);
             return @__ctrl;
         }
         
@@ -306,7 +306,7 @@ namespace ASP
             @__ctrl.ID = "txt_state";
             @__ctrl.CssClass = "textbox txtheight4";
             @__ctrl.Enabled = false;
-            @__ctrl.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(204)))));
+            @__ctrl.BackColor = System.Drawing.Color.FromArgb(255, 255, 204);
             return @__ctrl;
         }
         
@@ -330,7 +330,7 @@ namespace ASP
             @__ctrl.ID = "txt_stud_country";
             @__ctrl.CssClass = "textbox txtheight4";
             @__ctrl.Enabled = false;
-            @__ctrl.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(204)))));
+            @__ctrl.BackColor = System.Drawing.Color.FromArgb(255, 255, 204);
             return @__ctrl;
         }
         
@@ -354,7 +354,7 @@ namespace ASP
             @__ctrl.ID = "txt_pho";
             @__ctrl.CssClass = "textbox txtheight4";
             @__ctrl.Enabled = false;
-            @__ctrl.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(204)))));
+            @__ctrl.BackColor = System.Drawing.Color.FromArgb(255, 255, 204);
             return @__ctrl;
         }
         
@@ -378,7 +378,7 @@ namespace ASP
             @__ctrl.ID = "txt_mailid";
             @__ctrl.CssClass = "textboxchng txtheight5";
             @__ctrl.Enabled = false;
-            @__ctrl.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(204)))));
+            @__ctrl.BackColor = System.Drawing.Color.FromArgb(255, 255, 204);
             return @__ctrl;
         }
         
@@ -475,7 +475,7 @@ namespace ASP
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "FilteredTextBoxExtender1";
             @__ctrl.TargetControlID = "txt_dept_to";
-            @__ctrl.FilterType = ((AjaxControlToolkit.FilterTypes)(System.Enum.ToObject(typeof(AjaxControlToolkit.FilterTypes), 13)));
+            @__ctrl.FilterType = AjaxControlToolkit.FilterTypes.Custom | AjaxControlToolkit.FilterTypes.UppercaseLetters | AjaxControlToolkit.FilterTypes.LowercaseLetters;
             @__ctrl.ValidChars = " .-";
             return @__ctrl;
         }
@@ -555,7 +555,7 @@ namespace ASP
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "FilteredTextBoxExtender2";
             @__ctrl.TargetControlID = "txt_to1";
-            @__ctrl.FilterType = ((AjaxControlToolkit.FilterTypes)(System.Enum.ToObject(typeof(AjaxControlToolkit.FilterTypes), 13)));
+            @__ctrl.FilterType = AjaxControlToolkit.FilterTypes.Custom | AjaxControlToolkit.FilterTypes.UppercaseLetters | AjaxControlToolkit.FilterTypes.LowercaseLetters;
             @__ctrl.ValidChars = " .-";
             return @__ctrl;
         }
@@ -618,7 +618,7 @@ namespace ASP
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "FilteredTextBoxExtender3";
             @__ctrl.TargetControlID = "txt_dept_cc";
-            @__ctrl.FilterType = ((AjaxControlToolkit.FilterTypes)(System.Enum.ToObject(typeof(AjaxControlToolkit.FilterTypes), 13)));
+            @__ctrl.FilterType = AjaxControlToolkit.FilterTypes.Custom | AjaxControlToolkit.FilterTypes.UppercaseLetters | AjaxControlToolkit.FilterTypes.LowercaseLetters;
             @__ctrl.ValidChars = " .-";
             return @__ctrl;
         }
