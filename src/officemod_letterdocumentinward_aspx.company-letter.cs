@@ -51,80 +51,80 @@ namespace ASP {
                                     <tr>
                                         <td>
                                             "));
-            System.Web.UI.WebControls.Label lbl_com_ind;
-            lbl_com_ind = this.__BuildControllbl_com_ind();
-            @__parser.AddParsedSubObject(lbl_com_ind);
+            System.Web.UI.WebControls.Label @__ctrl1;
+            @__ctrl1 = this.__BuildControllbl_com_ind();
+            @__parser.AddParsedSubObject(@__ctrl1);
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl(@"
                                         </td>
                                         <td>
                                             "));
-            System.Web.UI.WebControls.TextBox txt_com_ind;
-            txt_com_ind = this.__BuildControltxt_com_ind();
-            @__parser.AddParsedSubObject(txt_com_ind);
+            System.Web.UI.WebControls.TextBox @__ctrl2;
+            @__ctrl2 = this.__BuildControltxt_com_ind();
+            @__parser.AddParsedSubObject(@__ctrl2);
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                            "));
-            AjaxControlToolkit.FilteredTextBoxExtender FilteredTextBoxExtender41;
-            FilteredTextBoxExtender41 = this.__BuildControlFilteredTextBoxExtender41();
-            @__parser.AddParsedSubObject(FilteredTextBoxExtender41);
+            AjaxControlToolkit.FilteredTextBoxExtender @__ctrl3;
+            @__ctrl3 = this.__BuildControlFilteredTextBoxExtender41();
+            @__parser.AddParsedSubObject(@__ctrl3);
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                            "));
-            AjaxControlToolkit.AutoCompleteExtender autocomindi1;
-            autocomindi1 = this.__BuildControlautocomindi1();
-            @__parser.AddParsedSubObject(autocomindi1);
+            AjaxControlToolkit.AutoCompleteExtender @__ctrl4;
+            @__ctrl4 = this.__BuildControlautocomindi1();
+            @__parser.AddParsedSubObject(@__ctrl4);
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                            "));
-            System.Web.UI.WebControls.Button btn_com_add2;
-            btn_com_add2 = this.__BuildControlbtn_com_add2();
-            @__parser.AddParsedSubObject(btn_com_add2);
+            System.Web.UI.WebControls.Button @__ctrl5;
+            @__ctrl5 = this.__BuildControlbtn_com_add2();
+            @__parser.AddParsedSubObject(@__ctrl5);
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                                 "));
-            System.Web.UI.WebControls.Button btn_cm_indito_rmv;
-            btn_cm_indito_rmv = this.__BuildControlbtn_cm_indito_rmv();
-            @__parser.AddParsedSubObject(btn_cm_indito_rmv);
+            System.Web.UI.WebControls.Button @__ctrl6;
+            @__ctrl6 = this.__BuildControlbtn_cm_indito_rmv();
+            @__parser.AddParsedSubObject(@__ctrl6);
             @__parser.AddParsedSubObject(this.CreateResourceBasedLiteralControl(21172, 317, true));
-            System.Web.UI.WebControls.TextBox txt_com_ind1;
-            txt_com_ind1 = this.__BuildControltxt_com_ind1();
-            @__parser.AddParsedSubObject(txt_com_ind1);
+            System.Web.UI.WebControls.TextBox @__ctrl7;
+            @__ctrl7 = this.__BuildControltxt_com_ind1();
+            @__parser.AddParsedSubObject(@__ctrl7);
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                            "));
-            AjaxControlToolkit.FilteredTextBoxExtender FilteredTextBoxExtender42;
-            FilteredTextBoxExtender42 = this.__BuildControlFilteredTextBoxExtender42();
-            @__parser.AddParsedSubObject(FilteredTextBoxExtender42);
+            AjaxControlToolkit.FilteredTextBoxExtender @__ctrl8;
+            @__ctrl8 = this.__BuildControlFilteredTextBoxExtender42();
+            @__parser.AddParsedSubObject(@__ctrl8);
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                            "));
-            AjaxControlToolkit.AutoCompleteExtender autocomindi2;
-            autocomindi2 = this.__BuildControlautocomindi2();
-            @__parser.AddParsedSubObject(autocomindi2);
+            AjaxControlToolkit.AutoCompleteExtender @__ctrl9;
+            @__ctrl9 = this.__BuildControlautocomindi2();
+            @__parser.AddParsedSubObject(@__ctrl9);
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                        </td>\r\n                                    </tr>\r\n                                    <tr>\r\n                                        <td>\r\n                                            "));
-            System.Web.UI.WebControls.Label lbl_com_cc;
-            lbl_com_cc = this.__BuildControllbl_com_cc();
-            @__parser.AddParsedSubObject(lbl_com_cc);
+            System.Web.UI.WebControls.Label @__ctrl10;
+            @__ctrl10 = this.__BuildControllbl_com_cc();
+            @__parser.AddParsedSubObject(@__ctrl10);
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                        </td>\r\n                                        <td>\r\n                                            "));
-            System.Web.UI.WebControls.TextBox txt_com_cc;
-            txt_com_cc = this.__BuildControltxt_com_cc();
-            @__parser.AddParsedSubObject(txt_com_cc);
+            System.Web.UI.WebControls.TextBox @__ctrl11;
+            @__ctrl11 = this.__BuildControltxt_com_cc();
+            @__parser.AddParsedSubObject(@__ctrl11);
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                            "));
-            AjaxControlToolkit.FilteredTextBoxExtender FilteredTextBoxExtender43;
-            FilteredTextBoxExtender43 = this.__BuildControlFilteredTextBoxExtender43();
-            @__parser.AddParsedSubObject(FilteredTextBoxExtender43);
+            AjaxControlToolkit.FilteredTextBoxExtender @__ctrl12;
+            @__ctrl12 = this.__BuildControlFilteredTextBoxExtender43();
+            @__parser.AddParsedSubObject(@__ctrl12);
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                            "));
-            AjaxControlToolkit.AutoCompleteExtender autocomindi3;
-            autocomindi3 = this.__BuildControlautocomindi3();
-            @__parser.AddParsedSubObject(autocomindi3);
+            AjaxControlToolkit.AutoCompleteExtender @__ctrl13;
+            @__ctrl13 = this.__BuildControlautocomindi3();
+            @__parser.AddParsedSubObject(@__ctrl13);
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                            "));
-            System.Web.UI.WebControls.Button btn_com_add3;
-            btn_com_add3 = this.__BuildControlbtn_com_add3();
-            @__parser.AddParsedSubObject(btn_com_add3);
+            System.Web.UI.WebControls.Button @__ctrl14;
+            @__ctrl14 = this.__BuildControlbtn_com_add3();
+            @__parser.AddParsedSubObject(@__ctrl14);
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                                 "));
-            System.Web.UI.WebControls.Button btn_am_indicc_rmv;
-            btn_am_indicc_rmv = this.__BuildControlbtn_am_indicc_rmv();
-            @__parser.AddParsedSubObject(btn_am_indicc_rmv);
+            System.Web.UI.WebControls.Button @__ctrl15;
+            @__ctrl15 = this.__BuildControlbtn_am_indicc_rmv();
+            @__parser.AddParsedSubObject(@__ctrl15);
             @__parser.AddParsedSubObject(this.CreateResourceBasedLiteralControl(21489, 317, true));
-            System.Web.UI.WebControls.TextBox txt_com_cc1;
-            txt_com_cc1 = this.__BuildControltxt_com_cc1();
-            @__parser.AddParsedSubObject(txt_com_cc1);
+            System.Web.UI.WebControls.TextBox @__ctrl16;
+            @__ctrl16 = this.__BuildControltxt_com_cc1();
+            @__parser.AddParsedSubObject(@__ctrl16);
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                            "));
-            AjaxControlToolkit.FilteredTextBoxExtender FilteredTextBoxExtender44;
-            FilteredTextBoxExtender44 = this.__BuildControlFilteredTextBoxExtender44();
-            @__parser.AddParsedSubObject(FilteredTextBoxExtender44);
+            AjaxControlToolkit.FilteredTextBoxExtender @__ctrl17;
+            @__ctrl17 = this.__BuildControlFilteredTextBoxExtender44();
+            @__parser.AddParsedSubObject(@__ctrl17);
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                            "));
-            AjaxControlToolkit.AutoCompleteExtender autocomindi4;
-            autocomindi4 = this.__BuildControlautocomindi4();
-            @__parser.AddParsedSubObject(autocomindi4);
+            AjaxControlToolkit.AutoCompleteExtender @__ctrl18;
+            @__ctrl18 = this.__BuildControlautocomindi4();
+            @__parser.AddParsedSubObject(@__ctrl18);
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl(@"
                                         </td>
                                     </tr>
@@ -332,9 +332,9 @@ namespace ASP {
             System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(__ctrl));
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                                          \r\n" +
                         "                                                            "));
-            System.Web.UI.WebControls.Label lbl_certificate;
-            lbl_certificate = this.__BuildControl__control44();
-            @__parser.AddParsedSubObject(lbl_certificate);
+            System.Web.UI.WebControls.Label @__ctrl1;
+            @__ctrl1 = this.__BuildControl__control44();
+            @__parser.AddParsedSubObject(@__ctrl1);
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                                        "));
         }
         
@@ -375,13 +375,13 @@ namespace ASP {
         private void __BuildControl__control46(System.Web.UI.Control __ctrl) {
             System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(__ctrl));
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                                        "));
-            System.Web.UI.WebControls.Label lbl_mandatory;
-            lbl_mandatory = this.__BuildControl__control47();
-            @__parser.AddParsedSubObject(lbl_mandatory);
+            System.Web.UI.WebControls.Label @__ctrl1;
+            @__ctrl1 = this.__BuildControl__control47();
+            @__parser.AddParsedSubObject(@__ctrl1);
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                                            "));
-            System.Web.UI.WebControls.FileUpload file_uplod;
-            file_uplod = this.__BuildControl__control48();
-            @__parser.AddParsedSubObject(file_uplod);
+            System.Web.UI.WebControls.FileUpload @__ctrl2;
+            @__ctrl2 = this.__BuildControl__control48();
+            @__parser.AddParsedSubObject(@__ctrl2);
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                                            \r\n                                                        "));
         }
         
@@ -432,9 +432,9 @@ namespace ASP {
                                   <span style=""color: White; font-weight: bold;""></span>
                                   </center>
                                             "));
-            System.Web.UI.WebControls.GridView Certificate_Grid;
-            Certificate_Grid = this.__BuildControlCertificate_Grid();
-            @__parser.AddParsedSubObject(Certificate_Grid);
+            System.Web.UI.WebControls.GridView @__ctrl1;
+            @__ctrl1 = this.__BuildControlCertificate_Grid();
+            @__parser.AddParsedSubObject(@__ctrl1);
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                        "));
             return @__ctrl;
         }

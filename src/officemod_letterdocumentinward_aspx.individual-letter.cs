@@ -17,140 +17,140 @@ namespace ASP
             div_indiv_indi = @__ctrl;
             @__ctrl.ID = "div_indiv_indi";
             @__ctrl.Attributes.Add("style", "display: none;margin-left:04px");
-@__ctrl.Attributes.Add("onfocus", "return myFunction(this)");
- System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            @__ctrl.Attributes.Add("onfocus", "return myFunction(this)");
+            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
 
 
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                <table>\r\n                                    <tr>\r\n                                        <td>\r" +
                         "\n                                            "));
 
 
-            global::System.Web.UI.WebControls.Label lbl_ind_indivto1 = __BuildControllbl_ind_indivto();
+            global::System.Web.UI.WebControls.Label @__ctrl1 = __BuildControllbl_ind_indivto();
 
-            @__parser.AddParsedSubObject(lbl_ind_indivto1);
+            @__parser.AddParsedSubObject(@__ctrl1);
 
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                        </td>\r\n                                        <td>\r" +
                         "\n                                            "));
 
 
-            global::System.Web.UI.WebControls.TextBox txt_ind_indivto1 = __BuildControltxt_ind_indivto();
+            global::System.Web.UI.WebControls.TextBox @__ctrl2 = __BuildControltxt_ind_indivto();
 
-            @__parser.AddParsedSubObject(txt_ind_indivto1);
-
-            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                            "));
-
-
-            global::AjaxControlToolkit.FilteredTextBoxExtender FilteredTextBoxExtender591 = __BuildControlFilteredTextBoxExtender59();
-
-            @__parser.AddParsedSubObject(FilteredTextBoxExtender591);
+            @__parser.AddParsedSubObject(@__ctrl2);
 
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                            "));
 
 
-            global::AjaxControlToolkit.AutoCompleteExtender autoindi_indi1 = __BuildControlautoindi_indi1();
+            global::AjaxControlToolkit.FilteredTextBoxExtender @__ctrl3 = __BuildControlFilteredTextBoxExtender59();
 
-            @__parser.AddParsedSubObject(autoindi_indi1);
+            @__parser.AddParsedSubObject(@__ctrl3);
 
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                            "));
 
 
-            global::System.Web.UI.WebControls.Button btn_ind_add2 = __BuildControlbtn_ind_add2();
+            global::AjaxControlToolkit.AutoCompleteExtender @__ctrl4 = __BuildControlautoindi_indi1();
 
-            @__parser.AddParsedSubObject(btn_ind_add2);
+            @__parser.AddParsedSubObject(@__ctrl4);
+
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                            "));
+
+
+            global::System.Web.UI.WebControls.Button @__ctrl5 = __BuildControlbtn_ind_add2();
+
+            @__parser.AddParsedSubObject(@__ctrl5);
 
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                                  "));
 
 
-            global::System.Web.UI.WebControls.Button btn_indi_into_rmv = __BuildControlbtn_indi_into_rmv();
+            global::System.Web.UI.WebControls.Button @__ctrl6 = __BuildControlbtn_indi_into_rmv();
 
-            @__parser.AddParsedSubObject(btn_indi_into_rmv);
+            @__parser.AddParsedSubObject(@__ctrl6);
 
             @__parser.AddParsedSubObject(this.CreateResourceBasedLiteralControl(31978, 317, true));
 
 
-            global::System.Web.UI.WebControls.TextBox txt_ind_indiv11 = __BuildControltxt_ind_indiv1();
+            global::System.Web.UI.WebControls.TextBox @__ctrl7 = __BuildControltxt_ind_indiv1();
 
-            @__parser.AddParsedSubObject(txt_ind_indiv11);
-
-            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                            "));
-
-
-            global::AjaxControlToolkit.FilteredTextBoxExtender FilteredTextBoxExtender601 = __BuildControlFilteredTextBoxExtender60();
-
-            @__parser.AddParsedSubObject(FilteredTextBoxExtender601);
+            @__parser.AddParsedSubObject(@__ctrl7);
 
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                            "));
 
 
-            global::AjaxControlToolkit.AutoCompleteExtender autoindi_indi21 = __BuildControlautoindi_indi2();
+            global::AjaxControlToolkit.FilteredTextBoxExtender @__ctrl8 = __BuildControlFilteredTextBoxExtender60();
 
-            @__parser.AddParsedSubObject(autoindi_indi21);
+            @__parser.AddParsedSubObject(@__ctrl8);
+
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                            "));
+
+
+            global::AjaxControlToolkit.AutoCompleteExtender @__ctrl9 = __BuildControlautoindi_indi2();
+
+            @__parser.AddParsedSubObject(@__ctrl9);
 
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                        </td>\r\n                                    </tr>\r\n     " +
                         "                               <tr>\r\n                                        <td" +
                         ">\r\n                                            "));
 
 
-            global::System.Web.UI.WebControls.Label lbl_ind_indivcc1 = __BuildControllbl_ind_indivcc();
+            global::System.Web.UI.WebControls.Label @__ctrl10 = __BuildControllbl_ind_indivcc();
 
-            @__parser.AddParsedSubObject(lbl_ind_indivcc1);
+            @__parser.AddParsedSubObject(@__ctrl10);
 
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                        </td>\r\n                                        <td>\r" +
                         "\n                                            "));
 
 
-            global::System.Web.UI.WebControls.TextBox txt_ind_indivcc1 = __BuildControltxt_ind_indivcc();
+            global::System.Web.UI.WebControls.TextBox @__ctrl11 = __BuildControltxt_ind_indivcc();
 
-            @__parser.AddParsedSubObject(txt_ind_indivcc1);
-
-            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                            "));
-
-
-            global::AjaxControlToolkit.FilteredTextBoxExtender FilteredTextBoxExtender611 = __BuildControlFilteredTextBoxExtender61();
-
-            @__parser.AddParsedSubObject(FilteredTextBoxExtender611);
+            @__parser.AddParsedSubObject(@__ctrl11);
 
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                            "));
 
 
-            global::AjaxControlToolkit.AutoCompleteExtender autoindi_indiv31 = __BuildControlautoindi_indiv3();
+            global::AjaxControlToolkit.FilteredTextBoxExtender @__ctrl12 = __BuildControlFilteredTextBoxExtender61();
 
-            @__parser.AddParsedSubObject(autoindi_indiv31);
+            @__parser.AddParsedSubObject(@__ctrl12);
 
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                            "));
 
 
-            global::System.Web.UI.WebControls.Button btn_ind_add31 = __BuildControlbtn_ind_add3();
+            global::AjaxControlToolkit.AutoCompleteExtender @__ctrl13 = __BuildControlautoindi_indiv3();
 
-            @__parser.AddParsedSubObject(btn_ind_add31);
+            @__parser.AddParsedSubObject(@__ctrl13);
+
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                            "));
+
+
+            global::System.Web.UI.WebControls.Button @__ctrl14 = __BuildControlbtn_ind_add3();
+
+            @__parser.AddParsedSubObject(@__ctrl14);
 
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                                  "));
 
 
-            global::System.Web.UI.WebControls.Button btn_ind_intcc_rmv = __BuildControlbtn_ind_intcc_rmv();
+            global::System.Web.UI.WebControls.Button @__ctrl15 = __BuildControlbtn_ind_intcc_rmv();
 
-            @__parser.AddParsedSubObject(btn_ind_intcc_rmv);
+            @__parser.AddParsedSubObject(@__ctrl15);
 
             @__parser.AddParsedSubObject(this.CreateResourceBasedLiteralControl(32295, 317, true));
 
 
-            global::System.Web.UI.WebControls.TextBox txt_ind_indivcc11 = __BuildControltxt_ind_indivcc1();
+            global::System.Web.UI.WebControls.TextBox @__ctrl16 = __BuildControltxt_ind_indivcc1();
 
-            @__parser.AddParsedSubObject(txt_ind_indivcc11);
-
-            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                            "));
-
-
-            global::AjaxControlToolkit.FilteredTextBoxExtender FilteredTextBoxExtender621 = __BuildControlFilteredTextBoxExtender62();
-
-            @__parser.AddParsedSubObject(FilteredTextBoxExtender621);
+            @__parser.AddParsedSubObject(@__ctrl16);
 
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                            "));
 
 
-            global::AjaxControlToolkit.AutoCompleteExtender autoindi_indi41 = __BuildControlautoindi_indi4();
+            global::AjaxControlToolkit.FilteredTextBoxExtender @__ctrl17 = __BuildControlFilteredTextBoxExtender62();
 
-            @__parser.AddParsedSubObject(autoindi_indi41);
+            @__parser.AddParsedSubObject(@__ctrl17);
+
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                            "));
+
+
+            global::AjaxControlToolkit.AutoCompleteExtender @__ctrl18 = __BuildControlautoindi_indi4();
+
+            @__parser.AddParsedSubObject(@__ctrl18);
 
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                        </td>\r\n                                    </tr>\r\n " +
                         "                               </table>\r\n                            "));
@@ -527,50 +527,50 @@ namespace ASP
             @__ctrl.ID = "div_indi_payment";
             @__ctrl.Attributes.Add("style", "display:none");
             @__ctrl.Attributes.Add("class", "maindivstyle");
- System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
 
 
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                          \r\n                            "));
 
 
-            global::System.Web.UI.WebControls.RadioButton rdb_indi_cheque = __BuildControlrdb_indi_cheque();
+            global::System.Web.UI.WebControls.RadioButton @__ctrl1 = __BuildControlrdb_indi_cheque();
 
-            @__parser.AddParsedSubObject(rdb_indi_cheque);
+            @__parser.AddParsedSubObject(@__ctrl1);
 
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                           \r\n                            "));
 
 
-            global::System.Web.UI.WebControls.RadioButton rdb_indi_dd = __BuildControlrdb_indi_dd();
+            global::System.Web.UI.WebControls.RadioButton @__ctrl2 = __BuildControlrdb_indi_dd();
 
-            @__parser.AddParsedSubObject(rdb_indi_dd);
-
-            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                            "));
-
-
-            global::System.Web.UI.WebControls.Label lbl_indi_bank = __BuildControllbl_indi_bank();
-
-            @__parser.AddParsedSubObject(lbl_indi_bank);
+            @__parser.AddParsedSubObject(@__ctrl2);
 
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                            "));
 
 
-            global::System.Web.UI.WebControls.DropDownList dd_indi_bank = __BuildControldd_indi_bank();
+            global::System.Web.UI.WebControls.Label @__ctrl3 = __BuildControllbl_indi_bank();
 
-            @__parser.AddParsedSubObject(dd_indi_bank);
-
-            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                            "));
-
-
-            global::System.Web.UI.WebControls.Label lbl_indi_bankbranch = __BuildControllbl_indi_bankbranch();
-
-            @__parser.AddParsedSubObject(lbl_indi_bankbranch);
+            @__parser.AddParsedSubObject(@__ctrl3);
 
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                            "));
 
 
-            global::System.Web.UI.WebControls.TextBox txt_indi_bankbranch = __BuildControltxt_indi_bankbranch();
+            global::System.Web.UI.WebControls.DropDownList @__ctrl4 = __BuildControldd_indi_bank();
 
-            @__parser.AddParsedSubObject(txt_indi_bankbranch);
+            @__parser.AddParsedSubObject(@__ctrl4);
+
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                            "));
+
+
+            global::System.Web.UI.WebControls.Label @__ctrl5 = __BuildControllbl_indi_bankbranch();
+
+            @__parser.AddParsedSubObject(@__ctrl5);
+
+            @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                            "));
+
+
+            global::System.Web.UI.WebControls.TextBox @__ctrl6 = __BuildControltxt_indi_bankbranch();
+
+            @__parser.AddParsedSubObject(@__ctrl6);
 
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                           "));
             return @__ctrl;

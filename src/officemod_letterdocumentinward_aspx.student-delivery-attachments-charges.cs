@@ -539,17 +539,9 @@ public void __DataBinding__control13(object sender, System.EventArgs e) {
     
     #line default
     #line hidden
-    object eval1;
-
     
     #line 197 "officemod_letterdocumentinward.aspx"
-    eval1 = this.Eval("Files");
-    
-    #line default
-    #line hidden
-    
-    #line 197 "officemod_letterdocumentinward.aspx"
-    target.Text = System.Convert.ToString(eval1, System.Globalization.CultureInfo.CurrentCulture);
+    target.Text = System.Convert.ToString(this.Eval("Files"), System.Globalization.CultureInfo.CurrentCulture);
     
     #line default
     #line hidden
