@@ -1649,7 +1649,7 @@ namespace ASP {
             __w.Write("\').value = \"\";\r\n            document.getElementById(\'");
             __w.Write(txt_delivery.ClientID);
             __w.Write("\').value = \"\";\r\n            document.getElementById(\'");
-            __w.Write(txt_bank.ClientID);
+            __w.Write(txt_bank_student.ClientID);
             __w.Write("\').value = \"\";\r\n            document.getElementById(\'");
             __w.Write(ttx_refno.ClientID);
             __w.Write("\').value = \"\";\r\n            document.getElementById(\'");
@@ -1836,7 +1836,7 @@ namespace ASP {
             __w.Write("\').value = \"\";\r\n            document.getElementById(\'");
             __w.Write(txt_com_ph.ClientID);
             __w.Write("\').value = \"\";\r\n            document.getElementById(\'");
-            __w.Write(txt_par_refno.ClientID);
+            __w.Write(txt_com_refno.ClientID);
             __w.Write("\').value = \"\";\r\n            document.getElementById(\'");
             __w.Write(txt_com_mail.ClientID);
             __w.Write("\').value = \"\";\r\n            document.getElementById(\'");
@@ -1864,9 +1864,9 @@ namespace ASP {
             __w.Write("\').value = \"\";\r\n            document.getElementById(\'");
             __w.Write(txt_com_refno.ClientID);
             __w.Write("\').value = \"\";\r\n            document.getElementById(\'");
-            __w.Write(txt_stud_doc_others.ClientID);
+            __w.Write(txt_com_doc1.ClientID);
             __w.Write("\').value = \"\";\r\n            document.getElementById(\'");
-            __w.Write(txt_stud_delivery.ClientID);
+            __w.Write(txt_com_deliv1.ClientID);
             __w.Write("\').value = \"\";\r\n           \r\n           \r\n            document.getElementById(\'");
             __w.Write(txt_com_pin.ClientID);
             __w.Write("\').value = \"\";\r\n            document.getElementById(\'");
@@ -2488,7 +2488,7 @@ namespace ASP {
             __w.Write(div_staff_payment.ClientID);
             __w.Write("\");\r\n                idval.style.display = \"block\";\r\n                document.getElementByI" +
                     "d(\'");
-            __w.Write(rdo_cheque.ClientID);
+            __w.Write(rdb_staff_cheque.ClientID);
             __w.Write("\').checked = true;\r\n                var idval1 = document.getElementById(\"");
             __w.Write(div_staff_cheque.ClientID);
             __w.Write("\");\r\n                idval1.style.display = \"block\";\r\n                var idval2 = documen" +
@@ -2511,7 +2511,7 @@ namespace ASP {
             __w.Write(div_par_payment.ClientID);
             __w.Write("\");\r\n                idval.style.display = \"block\";\r\n                document.getElementById" +
                     "(\'");
-            __w.Write(rdo_cheque.ClientID);
+            __w.Write(rdo_par_cheque.ClientID);
             __w.Write("\').checked = true;\r\n                var idval1 = document.getElementById(\"");
             __w.Write(div_par_cheque.ClientID);
             __w.Write("\");\r\n                idval1.style.display = \"block\";\r\n                var idval2 = document" +
@@ -2533,7 +2533,7 @@ namespace ASP {
             __w.Write(div_comp_payment.ClientID);
             __w.Write("\");\r\n                idval.style.display = \"block\";\r\n                document.getElementById" +
                     "(\'");
-            __w.Write(rdo_cheque.ClientID);
+            __w.Write(rdo_comp_cheque.ClientID);
             __w.Write("\').checked = true;\r\n                var idval1 = document.getElementById(\"");
             __w.Write(div_comp_cheque.ClientID);
             __w.Write("\");\r\n                idval1.style.display = \"block\";\r\n                var idval2 = document" +
@@ -2555,7 +2555,7 @@ namespace ASP {
             __w.Write(div_indi_payment.ClientID);
             __w.Write("\");\r\n                idval.style.display = \"block\";\r\n                document.getElementById" +
                     "(\'");
-            __w.Write(rdo_cheque.ClientID);
+            __w.Write(rdb_indi_cheque.ClientID);
             __w.Write("\').checked = true;\r\n                var idval1 = document.getElementById(\"");
             __w.Write(div_indi_cheque.ClientID);
             __w.Write("\");\r\n                idval1.style.display = \"block\";\r\n                var idval2 = document" +
@@ -2577,7 +2577,7 @@ namespace ASP {
             __w.Write(div_mag_payment.ClientID);
             __w.Write("\");\r\n                idval.style.display = \"block\";\r\n                document.getElementById" +
                     "(\'");
-            __w.Write(rdo_cheque.ClientID);
+            __w.Write(rdb_mag_chwque.ClientID);
             __w.Write("\').checked = true;\r\n                var idval1 = document.getElementById(\"");
             __w.Write(div_mag_cheque.ClientID);
             __w.Write("\");\r\n                idval1.style.display = \"block\";\r\n                var idval2 = document" +
@@ -2599,7 +2599,7 @@ namespace ASP {
             __w.Write(div_othr_payment.ClientID);
             __w.Write("\");\r\n                idval.style.display = \"block\";\r\n                document.getElementById(" +
                     "\'");
-            __w.Write(rdo_cheque.ClientID);
+            __w.Write(rdo_othr_cheque.ClientID);
             __w.Write("\').checked = true;\r\n                var idval1 = document.getElementById(\"");
             __w.Write(div_othr_cheque.ClientID);
             __w.Write("\");\r\n                idval1.style.display = \"block\";\r\n                var idval2 = documen" +
@@ -2620,11 +2620,11 @@ namespace ASP {
             __w.Write(div_staff_cheque.ClientID);
             __w.Write("\");\r\n                idval.style.display = \"block\";\r\n                document.getElementById(" +
                     "\'");
-            __w.Write(txt_ddname.ClientID);
+            __w.Write(txt_staffddname.ClientID);
             __w.Write("\').value = \"\";\r\n                document.getElementById(\'");
-            __w.Write(txt_ddno.ClientID);
+            __w.Write(txt_staff_ddno.ClientID);
             __w.Write("\').value = \"\";\r\n                document.getElementById(\'");
-            __w.Write(txt_ddamt.ClientID);
+            __w.Write(txt_staff_ddamt.ClientID);
             __w.Write("\').value = \"\";\r\n                var idval1 = document.getElementById(\"");
             __w.Write(div_staff_dd.ClientID);
             __w.Write("\");\r\n                idval1.style.display = \"none\";\r\n                return false;\r\n       " +
@@ -2638,16 +2638,16 @@ namespace ASP {
             __w.Write(div_staff_dd.ClientID);
             __w.Write("\");\r\n                idval.style.display = \"block\";\r\n\r\n                document.getElementById" +
                     "(\'");
-            __w.Write(txt_chequename.ClientID);
+            __w.Write(txt_staff_chequename.ClientID);
             __w.Write("\').value = \"\";\r\n                document.getElementById(\'");
-            __w.Write(txt_chequenumb.ClientID);
+            __w.Write(txt_staff_cheque.ClientID);
             __w.Write("\').value = \"\";\r\n                document.getElementById(\'");
-            __w.Write(txt_chequeamt.ClientID);
+            __w.Write(txt_staff_chequeamt.ClientID);
             __w.Write("\').value = \"\";\r\n                var idval1 = document.getElementById(\"");
             __w.Write(div_staff_cheque.ClientID);
             __w.Write("\");\r\n                idval1.style.display = \"none\";\r\n                return false;\r\n       " +
                     "     }\r\n            else {\r\n                var idval = document.getElementById(\"");
-            __w.Write(div_dd.ClientID);
+            __w.Write(div_staff_dd.ClientID);
             __w.Write("\");\r\n                idval.style.display = \"none\";\r\n                return false;\r\n         " +
                     "   }\r\n        }\r\n        function chequechangepar() {\r\n            if (document.getElementB" +
                     "yId(\'");
@@ -2656,11 +2656,11 @@ namespace ASP {
             __w.Write(div_par_cheque.ClientID);
             __w.Write("\");\r\n                idval.style.display = \"block\";\r\n                document.getElementById" +
                     "(\'");
-            __w.Write(txt_ddname.ClientID);
+            __w.Write(txt_par_ddname.ClientID);
             __w.Write("\').value = \"\";\r\n                document.getElementById(\'");
-            __w.Write(txt_ddno.ClientID);
+            __w.Write(txt_parddno.ClientID);
             __w.Write("\').value = \"\";\r\n                document.getElementById(\'");
-            __w.Write(txt_ddamt.ClientID);
+            __w.Write(txt_par_ddamt.ClientID);
             __w.Write("\').value = \"\";\r\n                var idval1 = document.getElementById(\"");
             __w.Write(div_par_dd.ClientID);
             __w.Write("\");\r\n                idval1.style.display = \"none\";\r\n                return false;\r\n       " +
@@ -2674,11 +2674,11 @@ namespace ASP {
             __w.Write(div_par_dd.ClientID);
             __w.Write("\");\r\n                idval.style.display = \"block\";\r\n\r\n                document.getElementById" +
                     "(\'");
-            __w.Write(txt_chequename.ClientID);
+            __w.Write(txt_par_chq_name.ClientID);
             __w.Write("\').value = \"\";\r\n                document.getElementById(\'");
-            __w.Write(txt_chequenumb.ClientID);
+            __w.Write(txt_par_chq_no.ClientID);
             __w.Write("\').value = \"\";\r\n                document.getElementById(\'");
-            __w.Write(txt_chequeamt.ClientID);
+            __w.Write(txt_par_chq_amt.ClientID);
             __w.Write("\').value = \"\";\r\n                var idval1 = document.getElementById(\"");
             __w.Write(div_par_cheque.ClientID);
             __w.Write("\");\r\n                idval1.style.display = \"none\";\r\n                return false;\r\n       " +
@@ -2692,11 +2692,11 @@ namespace ASP {
             __w.Write(div_comp_cheque.ClientID);
             __w.Write("\");\r\n                idval.style.display = \"block\";\r\n                document.getElementById" +
                     "(\'");
-            __w.Write(txt_ddname.ClientID);
+            __w.Write(txt_compddname.ClientID);
             __w.Write("\').value = \"\";\r\n                document.getElementById(\'");
-            __w.Write(txt_ddno.ClientID);
+            __w.Write(txt_compddno.ClientID);
             __w.Write("\').value = \"\";\r\n                document.getElementById(\'");
-            __w.Write(txt_ddamt.ClientID);
+            __w.Write(txt_comp_ddamt.ClientID);
             __w.Write("\').value = \"\";\r\n                var idval1 = document.getElementById(\"");
             __w.Write(div_comp_dd.ClientID);
             __w.Write("\");\r\n                idval1.style.display = \"none\";\r\n                return false;\r\n       " +
@@ -2710,11 +2710,11 @@ namespace ASP {
             __w.Write(div_comp_dd.ClientID);
             __w.Write("\");\r\n                idval.style.display = \"block\";\r\n\r\n                document.getElementById(" +
                     "\'");
-            __w.Write(txt_chequename.ClientID);
+            __w.Write(txt_comp_chqname.ClientID);
             __w.Write("\').value = \"\";\r\n                document.getElementById(\'");
-            __w.Write(txt_chequenumb.ClientID);
+            __w.Write(txt_comp_chqno.ClientID);
             __w.Write("\').value = \"\";\r\n                document.getElementById(\'");
-            __w.Write(txt_chequeamt.ClientID);
+            __w.Write(txt_comp_chqamt.ClientID);
             __w.Write("\').value = \"\";\r\n                var idval1 = document.getElementById(\"");
             __w.Write(div_comp_cheque.ClientID);
             __w.Write("\");\r\n                idval1.style.display = \"none\";\r\n                return false;\r\n       " +
@@ -2728,11 +2728,11 @@ namespace ASP {
             __w.Write(div_indi_cheque.ClientID);
             __w.Write("\");\r\n                idval.style.display = \"block\";\r\n                document.getElementById(" +
                     "\'");
-            __w.Write(txt_ddname.ClientID);
+            __w.Write(txt_comddname.ClientID);
             __w.Write("\').value = \"\";\r\n                document.getElementById(\'");
-            __w.Write(txt_ddno.ClientID);
+            __w.Write(txt_indiddno.ClientID);
             __w.Write("\').value = \"\";\r\n                document.getElementById(\'");
-            __w.Write(txt_ddamt.ClientID);
+            __w.Write(txt_indi_dd_amt.ClientID);
             __w.Write("\').value = \"\";\r\n                var idval1 = document.getElementById(\"");
             __w.Write(div_indi_dd.ClientID);
             __w.Write("\");\r\n                idval1.style.display = \"none\";\r\n                return false;\r\n       " +
@@ -2746,11 +2746,11 @@ namespace ASP {
             __w.Write(div_indi_dd.ClientID);
             __w.Write("\");\r\n                idval.style.display = \"block\";\r\n\r\n                document.getElementById" +
                     "(\'");
-            __w.Write(txt_chequename.ClientID);
+            __w.Write(txt_indi_chqname.ClientID);
             __w.Write("\').value = \"\";\r\n                document.getElementById(\'");
-            __w.Write(txt_chequenumb.ClientID);
+            __w.Write(txt_indi_chqno.ClientID);
             __w.Write("\').value = \"\";\r\n                document.getElementById(\'");
-            __w.Write(txt_chequeamt.ClientID);
+            __w.Write(txt_indi_chqamt.ClientID);
             __w.Write("\').value = \"\";\r\n                var idval1 = document.getElementById(\"");
             __w.Write(div_indi_cheque.ClientID);
             __w.Write("\");\r\n                idval1.style.display = \"none\";\r\n                return false;\r\n       " +
@@ -2764,11 +2764,11 @@ namespace ASP {
             __w.Write(div_mag_cheque.ClientID);
             __w.Write("\");\r\n                idval.style.display = \"block\";\r\n                document.getElementById(" +
                     "\'");
-            __w.Write(txt_ddname.ClientID);
+            __w.Write(txt_magddname.ClientID);
             __w.Write("\').value = \"\";\r\n                document.getElementById(\'");
-            __w.Write(txt_ddno.ClientID);
+            __w.Write(txt_magddno.ClientID);
             __w.Write("\').value = \"\";\r\n                document.getElementById(\'");
-            __w.Write(txt_ddamt.ClientID);
+            __w.Write(txt_magddamt.ClientID);
             __w.Write("\').value = \"\";\r\n                var idval1 = document.getElementById(\"");
             __w.Write(div_mag_dd.ClientID);
             __w.Write("\");\r\n                idval1.style.display = \"none\";\r\n                return false;\r\n       " +
@@ -2782,11 +2782,11 @@ namespace ASP {
             __w.Write(div_mag_dd.ClientID);
             __w.Write("\");\r\n                idval.style.display = \"block\";\r\n\r\n                document.getElementById(" +
                     "\'");
-            __w.Write(txt_chequename.ClientID);
+            __w.Write(txt_magchqname.ClientID);
             __w.Write("\').value = \"\";\r\n                document.getElementById(\'");
-            __w.Write(txt_chequenumb.ClientID);
+            __w.Write(txt_magchno.ClientID);
             __w.Write("\').value = \"\";\r\n                document.getElementById(\'");
-            __w.Write(txt_chequeamt.ClientID);
+            __w.Write(txt_mag_chqamt.ClientID);
             __w.Write("\').value = \"\";\r\n                var idval1 = document.getElementById(\"");
             __w.Write(div_mag_cheque.ClientID);
             __w.Write("\");\r\n                idval1.style.display = \"none\";\r\n                return false;\r\n       " +
@@ -2800,11 +2800,11 @@ namespace ASP {
             __w.Write(div_othr_cheque.ClientID);
             __w.Write("\");\r\n                idval.style.display = \"block\";\r\n                document.getElementById" +
                     "(\'");
-            __w.Write(txt_ddname.ClientID);
+            __w.Write(txt_othr_ddname.ClientID);
             __w.Write("\').value = \"\";\r\n                document.getElementById(\'");
-            __w.Write(txt_ddno.ClientID);
+            __w.Write(txt_othr_ddno.ClientID);
             __w.Write("\').value = \"\";\r\n                document.getElementById(\'");
-            __w.Write(txt_ddamt.ClientID);
+            __w.Write(txt_othr_ddamt.ClientID);
             __w.Write("\').value = \"\";\r\n                var idval1 = document.getElementById(\"");
             __w.Write(div_othr_dd.ClientID);
             __w.Write("\");\r\n                idval1.style.display = \"none\";\r\n                return false;\r\n       " +
@@ -2818,11 +2818,11 @@ namespace ASP {
             __w.Write(div_othr_dd.ClientID);
             __w.Write("\");\r\n                idval.style.display = \"block\";\r\n\r\n                document.getElementById" +
                     "(\'");
-            __w.Write(txt_chequename.ClientID);
+            __w.Write(txt_othr_chqname.ClientID);
             __w.Write("\').value = \"\";\r\n                document.getElementById(\'");
-            __w.Write(txt_chequenumb.ClientID);
+            __w.Write(txt_othr_chqno.ClientID);
             __w.Write("\').value = \"\";\r\n                document.getElementById(\'");
-            __w.Write(txt_chequeamt.ClientID);
+            __w.Write(txt_othr_chqamt.ClientID);
             __w.Write("\').value = \"\";\r\n                var idval1 = document.getElementById(\"");
             __w.Write(div_othr_cheque.ClientID);
             __w.Write("\");\r\n                idval1.style.display = \"none\";\r\n                return false;\r\n       " +

@@ -67,6 +67,73 @@ public class BrowserTests
         }
     }
 
+    // Each form's payment block: tab, tick box, Cheque and DD radios, cheque name and DD name boxes.
+    private static readonly string[][] Payments = {
+        new[] { "td_staff", "cb_paymentstaff", "rdb_staff_cheque", "rdb_staff_dd", "txt_staff_chequename", "txt_staffddname" },
+        new[] { "td_par", "cb_paymentpar", "rdo_par_cheque", "rdo_pardd", "txt_par_chq_name", "txt_par_ddname" },
+        new[] { "td_comp", "cb_paymentcomp", "rdo_comp_cheque", "rdo_comp_chedd", "txt_comp_chqname", "txt_compddname" },
+        new[] { "td_indi", "cb_paymentindi", "rdb_indi_cheque", "rdb_indi_dd", "txt_indi_chqname", "txt_comddname" },
+        new[] { "td_mag", "cb_paymentmag", "rdb_mag_chwque", "rdb_mag_dd", "txt_magchqname", "txt_magddname" },
+        new[] { "td_othr", "cb_paymentothr", "rdo_othr_cheque", "rdo_othr_dd", "txt_othr_chqname", "txt_othr_ddname" } };
+
+    [Fact]
+    public void PaymentTickAndChequeOrDdChangeOnlyTheirOwnFormsBoxes()
+    {
+        using (var chrome = new Chrome(site.Url))
+        {
+            chrome.Element("cb_paymentstud").Click();
+            chrome.Element("rdo_dd").Click();
+            chrome.Element("txt_ddname").SendKeys("Student Drawer");
+            foreach (var pay in Payments)
+            {
+                chrome.Element(pay[0]).Click();
+                chrome.Element(pay[1]).Click();
+                chrome.Element(pay[3]).Click();
+                chrome.Element(pay[5]).SendKeys("Draft");
+                chrome.Element(pay[2]).Click();
+                Assert.Equal("", chrome.Element(pay[5]).GetAttribute("value"));
+                chrome.Element(pay[4]).SendKeys("Cheque");
+                chrome.Element(pay[3]).Click();
+                Assert.Equal("", chrome.Element(pay[4]).GetAttribute("value"));
+                chrome.Element(pay[1]).Click();
+                chrome.Element(pay[1]).Click();
+                Assert.True(chrome.Element(pay[2]).Selected, pay[1] + " shows the cheque boxes without Cheque picked");
+            }
+            chrome.Element("td_stud").Click();
+            Assert.True(chrome.Element("rdo_dd").Selected);
+            Assert.Equal("Student Drawer", chrome.Element("txt_ddname").GetAttribute("value"));
+            Assert.Empty(chrome.Errors());
+        }
+    }
+
+    [Fact]
+    public void ClearOfOneFormKeepsWhatIsTypedInTheOthers()
+    {
+        using (var chrome = new Chrome(site.Url))
+        {
+            chrome.Element("ddl_stud_delivery").FindElement(By.XPath("option[.='Others']")).Click();
+            chrome.Element("txt_stud_delivery").SendKeys("Parcel van");
+            chrome.Element("td_staff").Click();
+            chrome.Element("cb_paymentstaff").Click();
+            chrome.Element("ddl_staff_bank").FindElement(By.XPath("option[.='Others']")).Click();
+            chrome.Element("txt_bank").SendKeys("Gramin Bank");
+            chrome.Element("td_par").Click();
+            chrome.Element("txt_par_refno").SendKeys("PR 7");
+            Action<string, string> clear = (tab, button) =>
+            {
+                chrome.Element(tab).Click();
+                chrome.Run("window.stillHere = true;");
+                chrome.Element(button).Click();
+                Wait(() => chrome.Run("return window.stillHere;") == null);
+            };
+            clear("td_comp", "btncompany_clear");
+            Assert.Equal("PR 7", chrome.Element("txt_par_refno").GetAttribute("value"));
+            Assert.Equal("Parcel van", chrome.Element("txt_stud_delivery").GetAttribute("value"));
+            clear("td_stud", "btnstud_clear");
+            Assert.Equal("Gramin Bank", chrome.Element("txt_bank").GetAttribute("value"));
+        }
+    }
+
     [Fact]
     public void PageScriptFillsTheStaffAndParentDetails()
     {
