@@ -24,7 +24,7 @@ public static class ErpData
                 {
                     create.Open();
                     foreach (string script in new[] { "schema.sql", "seed.sql" })
-                        Command(create, File.ReadAllText(Path.Combine(appData, script))).ExecuteNonQuery();
+                        using (SqliteCommand cmd = Command(create, File.ReadAllText(Path.Combine(appData, script)))) cmd.ExecuteNonQuery();
                 }
             }
         }
@@ -44,9 +44,10 @@ public static class ErpData
     public static DataTable Select(string sql, params object[] args)
     {
         using (SqliteConnection con = Open())
+        using (SqliteCommand cmd = Command(con, sql, args))
         {
             DataTable table = new DataTable();
-            new SqliteDataAdapter(Command(con, sql, args)).Fill(table);
+            new SqliteDataAdapter(cmd).Fill(table);
             return table;
         }
     }
@@ -54,12 +55,14 @@ public static class ErpData
     public static object Scalar(string sql, params object[] args)
     {
         using (SqliteConnection con = Open())
-            return Command(con, sql, args).ExecuteScalar();
+        using (SqliteCommand cmd = Command(con, sql, args))
+            return cmd.ExecuteScalar();
     }
 
     public static int Execute(string sql, params object[] args)
     {
         using (SqliteConnection con = Open())
-            return Command(con, sql, args).ExecuteNonQuery();
+        using (SqliteCommand cmd = Command(con, sql, args))
+            return cmd.ExecuteNonQuery();
     }
 }

@@ -291,15 +291,16 @@ public partial class LetterDocumentInward
                 c.Transaction = tx;
                 return c;
             };
-            command("insert into inward_entry (" + EntryColumns + ") values (" +
-                string.Join(", ", values.Select((v, i) => "@p" + i)) + ")", values).ExecuteNonQuery();
-            long id = Convert.ToInt64(command("select last_insert_rowid()", new object[0]).ExecuteScalar());
+            using (SqliteCommand c = command("insert into inward_entry (" + EntryColumns + ") values (" +
+                string.Join(", ", values.Select((v, i) => "@p" + i)) + ")", values)) c.ExecuteNonQuery();
+            long id;
+            using (SqliteCommand c = command("select last_insert_rowid()", new object[0])) id = Convert.ToInt64(c.ExecuteScalar());
             foreach (string[] r in recipients)
-                command("insert into inward_recipient (entry_id, role, kind, name) values (@p0, @p1, @p2, @p3)",
-                    new object[] { id, r[0], r[1], r[2] }).ExecuteNonQuery();
+                using (SqliteCommand c = command("insert into inward_recipient (entry_id, role, kind, name) values (@p0, @p1, @p2, @p3)",
+                    new object[] { id, r[0], r[1], r[2] })) c.ExecuteNonQuery();
             foreach (FileUpload u in uploads.Where(u => u.HasFile))
-                command("insert into inward_attachment (entry_id, file_name, content_type, content) values (@p0, @p1, @p2, @p3)",
-                    new object[] { id, Path.GetFileName(u.PostedFile.FileName), u.PostedFile.ContentType, u.FileBytes }).ExecuteNonQuery();
+                using (SqliteCommand c = command("insert into inward_attachment (entry_id, file_name, content_type, content) values (@p0, @p1, @p2, @p3)",
+                    new object[] { id, Path.GetFileName(u.PostedFile.FileName), u.PostedFile.ContentType, u.FileBytes })) c.ExecuteNonQuery();
             tx.Commit();
         }
         EntryClear(f);
